@@ -1,0 +1,1419 @@
+#region Using Directives
+
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Core.Property;
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using System.CodeDom.Compiler; 
+using Welririx.Core.Attributes;
+#endregion
+
+namespace Welririx.Resources
+{
+    #region Class ContractorsLicenseBase
+
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public abstract class ContractorsLicenseBase : Welririx.Core.Business.Component, IContractorsLicenseBase
+	{
+		#region Class ContractorsLicenseBaseData
+
+        [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+		public class ContractorsLicenseBaseData : Welririx.Core.Business.ComponentData<ContractorsLicenseBaseData>
+		{ 
+			#region Public Variables
+
+			public System.String ADDBY; 
+			public System.DateTime ADDDTTM; 
+			public System.String COMMENTS; 
+			public System.String COMMENTS_SEARCH; 
+			public System.Int32 CONTRACTORSLICENSEKEY; 
+			public System.DateTime EXPIREDATE; 
+			public System.DateTime INACTIVEDATE; 
+			public System.String ISINACTIVE; 
+			public System.Int32 LICENSEE; 
+			public System.String LICENSENUMBER; 
+			public System.String LICENSETYPE; 
+			public System.Int32 MIGRATEDFROM; 
+			public System.String MODBY; 
+			public System.DateTime MODDTTM; 
+			#endregion
+
+
+			public ContractorsLicenseBaseData( ) : base(14)
+			{
+			}
+
+			
+			#region Public Functions
+
+			public override int GetColumnIndex( string name)
+			{
+				int iRet = -1;
+				switch(name.ToUpper())
+				{
+					case "ADDBY":
+						iRet = 0;
+						break;
+					case "ADDDTTM":
+						iRet = 1;
+						break;
+					case "COMMENTS":
+						iRet = 2;
+						break;
+					case "COMMENTS_SEARCH":
+						iRet = 3;
+						break;
+					case "CONTRACTORSLICENSEKEY":
+						iRet = 4;
+						break;
+					case "EXPIREDATE":
+						iRet = 5;
+						break;
+					case "INACTIVEDATE":
+						iRet = 6;
+						break;
+					case "ISINACTIVE":
+						iRet = 7;
+						break;
+					case "LICENSEE":
+						iRet = 8;
+						break;
+					case "LICENSENUMBER":
+						iRet = 9;
+						break;
+					case "LICENSETYPE":
+						iRet = 10;
+						break;
+					case "MIGRATEDFROM":
+						iRet = 11;
+						break;
+					case "MODBY":
+						iRet = 12;
+						break;
+					case "MODDTTM":
+						iRet = 13;
+						break;
+				}
+				return iRet;
+			}
+
+			protected override void Copy(ContractorsLicenseBaseData from , ContractorsLicenseBaseData to)
+			{
+				to.ADDBY = from.ADDBY;
+				to.ADDDTTM = from.ADDDTTM;
+				to.COMMENTS = from.COMMENTS;
+				to.COMMENTS_SEARCH = from.COMMENTS_SEARCH;
+				to.CONTRACTORSLICENSEKEY = from.CONTRACTORSLICENSEKEY;
+				to.EXPIREDATE = from.EXPIREDATE;
+				to.INACTIVEDATE = from.INACTIVEDATE;
+				to.ISINACTIVE = from.ISINACTIVE;
+				to.LICENSEE = from.LICENSEE;
+				to.LICENSENUMBER = from.LICENSENUMBER;
+				to.LICENSETYPE = from.LICENSETYPE;
+				to.MIGRATEDFROM = from.MIGRATEDFROM;
+				to.MODBY = from.MODBY;
+				to.MODDTTM = from.MODDTTM;
+				
+			}
+			#endregion
+		} 
+		#endregion
+		private ContractorsLicenseBaseData _contractorsLicenseBaseData = new ContractorsLicenseBaseData();
+
+		#region Constructors
+
+		public ContractorsLicenseBase()
+		{
+			m_sTableName = "ContractorsLicense";
+			KeyColumns.Add( new DBRef( m_sTableName, "CONTRACTORSLICENSEKEY" ) );
+			ParentLinkages.Add( new DBParentLinkage("LICENSEE", "IDKEY", "CNTCTID"));
+			ParentLinkages.Add( new DBParentLinkage("LICENSETYPE", "CODE", "LICENSETYPE"));
+			SetDefaultValues();
+		}
+
+		public ContractorsLicenseBase(SerializationInfo info , StreamingContext context) : base(info , context)
+		{
+			m_sTableName = "ContractorsLicense";
+			KeyColumns.Add( new DBRef( m_sTableName, "CONTRACTORSLICENSEKEY" ) );
+			ParentLinkages.Add( new DBParentLinkage("LICENSEE", "IDKEY", "CNTCTID"));
+			ParentLinkages.Add( new DBParentLinkage("LICENSETYPE", "CODE", "LICENSETYPE"));
+			SetDefaultValues();
+		}
+
+		#endregion
+
+		#region Public Properties
+
+
+		public virtual string Comments
+		{
+			get 
+			{
+				if( CanAutoLoad( "COMMENTS" ) ) 
+				LoadByKey();
+				return _contractorsLicenseBaseData.COMMENTS;
+			}
+			
+			set 
+			{
+				if( CanAutoLoad( "COMMENTS" ) ) 
+				LoadByKey();
+				bool changed = false;
+				if( _contractorsLicenseBaseData.COMMENTS != value )
+				{
+					_contractorsLicenseBaseData.SetDirty( "COMMENTS" );
+					changed = true;
+				}
+				if( IsEmptyValue( value ) )
+				{
+					_contractorsLicenseBaseData.SetNull( "COMMENTS" );
+					_contractorsLicenseBaseData.COMMENTS = NullDefault.StringDefault;
+				}
+				else
+				{
+					_contractorsLicenseBaseData.SetNotNull( "COMMENTS" );
+					_contractorsLicenseBaseData.COMMENTS = value;
+				}
+				if( changed )
+					InternalOnPropertyChanged( "COMMENTS" , _contractorsLicenseBaseData.COMMENTS);
+			}
+		}
+		public virtual int ContractorsLicenseKey
+		{
+			get 
+			{
+				return _contractorsLicenseBaseData.CONTRACTORSLICENSEKEY;
+			}
+			
+			set 
+			{
+				bool parentNotify = false, changed = false;
+				if( _contractorsLicenseBaseData.CONTRACTORSLICENSEKEY != value )
+				{
+					_contractorsLicenseBaseData.SetDirty( "CONTRACTORSLICENSEKEY" );
+					changed = true;
+					IsValid = false;
+					IsLoaded = false;
+					parentNotify = true;
+				}
+				if( IsEmptyValue( value ) )
+				{
+					_contractorsLicenseBaseData.SetNull( "CONTRACTORSLICENSEKEY" );
+					_contractorsLicenseBaseData.CONTRACTORSLICENSEKEY = NullDefault.IntDefault;
+				}
+				else
+				{
+					_contractorsLicenseBaseData.SetNotNull( "CONTRACTORSLICENSEKEY" );
+					_contractorsLicenseBaseData.CONTRACTORSLICENSEKEY = value;
+				}
+				if( parentNotify )
+					NotifyParent( );
+				if( changed )
+					InternalOnPropertyChanged( "CONTRACTORSLICENSEKEY" , _contractorsLicenseBaseData.CONTRACTORSLICENSEKEY);
+			}
+		}
+
+		public virtual System.DateTime ExpireDate
+		{
+			get 
+			{
+				if( CanAutoLoad( "EXPIREDATE" ) ) 
+				LoadByKey();
+				return _contractorsLicenseBaseData.EXPIREDATE;
+			}
+			
+			set 
+			{
+				if( CanAutoLoad( "EXPIREDATE" ) ) 
+				LoadByKey();
+				bool changed = false;
+				if( _contractorsLicenseBaseData.EXPIREDATE != value )
+				{
+					_contractorsLicenseBaseData.SetDirty( "EXPIREDATE" );
+					changed = true;
+				}
+				if( IsEmptyValue( value ) )
+				{
+					_contractorsLicenseBaseData.SetNull( "EXPIREDATE" );
+					_contractorsLicenseBaseData.EXPIREDATE = NullDefault.DateTimeDefault;
+				}
+				else
+				{
+					_contractorsLicenseBaseData.SetNotNull( "EXPIREDATE" );
+					_contractorsLicenseBaseData.EXPIREDATE = value;
+				}
+				if( changed )
+					InternalOnPropertyChanged( "EXPIREDATE" , _contractorsLicenseBaseData.EXPIREDATE);
+			}
+		}
+
+		public virtual System.DateTime InactiveDate
+		{
+			get 
+			{
+				if( CanAutoLoad( "INACTIVEDATE" ) ) 
+				LoadByKey();
+				return _contractorsLicenseBaseData.INACTIVEDATE;
+			}
+			
+			set 
+			{
+				if( CanAutoLoad( "INACTIVEDATE" ) ) 
+				LoadByKey();
+				bool changed = false;
+				if( _contractorsLicenseBaseData.INACTIVEDATE != value )
+				{
+					_contractorsLicenseBaseData.SetDirty( "INACTIVEDATE" );
+					changed = true;
+				}
+				if( IsEmptyValue( value ) )
+				{
+					_contractorsLicenseBaseData.SetNull( "INACTIVEDATE" );
+					_contractorsLicenseBaseData.INACTIVEDATE = NullDefault.DateTimeDefault;
+				}
+				else
+				{
+					_contractorsLicenseBaseData.SetNotNull( "INACTIVEDATE" );
+					_contractorsLicenseBaseData.INACTIVEDATE = value;
+				}
+				if( changed )
+					InternalOnPropertyChanged( "INACTIVEDATE" , _contractorsLicenseBaseData.INACTIVEDATE);
+			}
+		}
+
+		public virtual bool IsInactive
+		{
+			get 
+			{
+				if( CanAutoLoad( "ISINACTIVE" ) ) 
+				LoadByKey();
+				return _contractorsLicenseBaseData.ISINACTIVE == "Y";
+			}
+			
+			set 
+			{
+				if( CanAutoLoad( "ISINACTIVE" ) ) 
+				LoadByKey();
+				bool changed = false;
+				if( _contractorsLicenseBaseData.ISINACTIVE != (value ? "Y" : "N" ))
+				{
+					_contractorsLicenseBaseData.SetDirty( "ISINACTIVE" );
+					changed = true;
+				}
+				if( IsEmptyValue( value ) )
+				{
+					_contractorsLicenseBaseData.SetNull( "ISINACTIVE" );
+					_contractorsLicenseBaseData.ISINACTIVE = "N";
+				}
+				else
+				{
+					_contractorsLicenseBaseData.SetNotNull( "ISINACTIVE" );
+					_contractorsLicenseBaseData.ISINACTIVE = (value ? "Y" : "N" );
+				}
+				if( changed )
+					InternalOnPropertyChanged( "ISINACTIVE" , _contractorsLicenseBaseData.ISINACTIVE);
+			}
+		}
+
+		public virtual IContactIdentity Licensee
+		{
+			get 
+			{
+				if( CanAutoLoad( "LICENSEE" ) ) 
+				LoadByKey();
+                
+                    Welririx.Core.Result oResult = null;
+                    IComponent oChild = null;
+                    if( _contractorsLicenseBaseData.LICENSEE == NullDefault.IntDefault )
+                    {
+                        _contractorsLicenseBaseData.LICENSEE = 1;
+                        _contractorsLicenseBaseData.SetNotNull( "LICENSEE" );
+                    }
+    
+                    oResult = base.GetChild( "Welririx.Resources.ContactIdentity", "Licensee", ref oChild, true );
+                    
+                    if( oResult[0].Code == 30L )
+                        ((IContactIdentityBase)((IContactIdentityBase)oChild)).IdentityKey = _contractorsLicenseBaseData.LICENSEE;
+                    else if( oChild  != null )
+                    {
+                        _contractorsLicenseBaseData.LICENSEE = ((IContactIdentityBase)((IContactIdentityBase)oChild)).IdentityKey;
+                        InternalOnPropertyChanged( "LICENSEE" , _contractorsLicenseBaseData.LICENSEE);
+                    }
+
+                    return (IContactIdentity)(oChild);
+			}
+			
+			set 
+			{
+				if( CanAutoLoad( "LICENSEE" ) ) 
+				LoadByKey();
+				bool changed = false;
+				if( value == null && _contractorsLicenseBaseData.LICENSEE != NullDefault.IntDefault ||
+				    (value != null && _contractorsLicenseBaseData.LICENSEE != ((IContactIdentityBase)((IContactIdentityBase)value)).IdentityKey)  )
+				{
+					_contractorsLicenseBaseData.SetDirty( "LICENSEE" );
+					changed = true;
+				}
+				if( value == null || ((IContactIdentityBase)((IContactIdentityBase)value)).IdentityKey == 0 )
+				{
+                    base.RemoveChild("Welririx.Resources.ContactIdentity", "Licensee" );
+                    _contractorsLicenseBaseData.LICENSEE = 1;
+				}
+				else
+				{
+                    base.SetChild( "Welririx.Resources.ContactIdentity", "Licensee", (IComponent)value );
+					_contractorsLicenseBaseData.LICENSEE = ((IContactIdentityBase)((IContactIdentityBase)value)).IdentityKey;
+				}
+				_contractorsLicenseBaseData.SetNotNull( "LICENSEE" );
+				if( changed )
+					InternalOnPropertyChanged( "LICENSEE" , _contractorsLicenseBaseData.LICENSEE);
+			}
+		}
+
+		public virtual string LicenseNumber
+		{
+			get 
+			{
+				if( CanAutoLoad( "LICENSENUMBER" ) ) 
+				LoadByKey();
+				return _contractorsLicenseBaseData.LICENSENUMBER;
+			}
+			
+			set 
+			{
+				if( CanAutoLoad( "LICENSENUMBER" ) ) 
+				LoadByKey();
+				bool changed = false;
+				if( _contractorsLicenseBaseData.LICENSENUMBER != value )
+				{
+					_contractorsLicenseBaseData.SetDirty( "LICENSENUMBER" );
+					changed = true;
+				}
+				if( IsEmptyValue( value ) )
+				{
+					_contractorsLicenseBaseData.SetNull( "LICENSENUMBER" );
+					_contractorsLicenseBaseData.LICENSENUMBER = NullDefault.StringDefault;
+				}
+				else
+				{
+					_contractorsLicenseBaseData.SetNotNull( "LICENSENUMBER" );
+					_contractorsLicenseBaseData.LICENSENUMBER = value;
+				}
+				if( changed )
+					InternalOnPropertyChanged( "LICENSENUMBER" , _contractorsLicenseBaseData.LICENSENUMBER);
+			}
+		}
+
+		public virtual IContractorLicenseType LicenseType
+		{
+			get 
+			{
+				if( CanAutoLoad( "LICENSETYPE" ) ) 
+				LoadByKey();
+                
+                    Welririx.Core.Result oResult = null;
+                    IComponent oChild = null;
+                    if( _contractorsLicenseBaseData.LICENSETYPE == NullDefault.StringDefault )
+                    {
+                        _contractorsLicenseBaseData.LICENSETYPE = " ";
+                        _contractorsLicenseBaseData.SetNotNull( "LICENSETYPE" );
+                    }
+    
+                    oResult = base.GetChild( "Welririx.Resources.ContractorLicenseType", "LicenseType", ref oChild, true );
+                    
+                    if( oResult[0].Code == 30L )
+                        ((IComponentCode)((IContractorLicenseType)oChild)).Code = _contractorsLicenseBaseData.LICENSETYPE;
+                    else if( oChild  != null )
+                    {
+                        _contractorsLicenseBaseData.LICENSETYPE = ((IComponentCode)((IContractorLicenseType)oChild)).Code;
+                        InternalOnPropertyChanged( "LICENSETYPE" , _contractorsLicenseBaseData.LICENSETYPE);
+                    }
+
+                    return (IContractorLicenseType)(oChild);
+			}
+			
+			set 
+			{
+				if( CanAutoLoad( "LICENSETYPE" ) ) 
+				LoadByKey();
+				bool changed = false;
+				if( value == null && _contractorsLicenseBaseData.LICENSETYPE != NullDefault.StringDefault ||
+				    (value != null && _contractorsLicenseBaseData.LICENSETYPE != ((IComponentCode)value).Code)  )
+				{
+					_contractorsLicenseBaseData.SetDirty( "LICENSETYPE" );
+					changed = true;
+				}
+				if( value == null || ((IComponentCode)value).Code == "")
+				{
+                    base.RemoveChild("Welririx.Resources.ContractorLicenseType", "LicenseType" );
+                    _contractorsLicenseBaseData.LICENSETYPE = " ";
+				}
+				else
+				{
+                    base.SetChild( "Welririx.Resources.ContractorLicenseType", "LicenseType", (IComponent)value );
+					_contractorsLicenseBaseData.LICENSETYPE = ((IComponentCode)value).Code;
+				}
+				_contractorsLicenseBaseData.SetNotNull( "LICENSETYPE" );
+				if( changed )
+					InternalOnPropertyChanged( "LICENSETYPE" , _contractorsLicenseBaseData.LICENSETYPE);
+			}
+		}
+
+		public virtual int MigratedFrom
+		{
+			get 
+			{
+				if( CanAutoLoad( "MIGRATEDFROM" ) ) 
+				LoadByKey();
+				return _contractorsLicenseBaseData.MIGRATEDFROM;
+			}
+			
+			set 
+			{
+				if( CanAutoLoad( "MIGRATEDFROM" ) ) 
+				LoadByKey();
+				bool changed = false;
+				if( _contractorsLicenseBaseData.MIGRATEDFROM != value )
+				{
+					_contractorsLicenseBaseData.SetDirty( "MIGRATEDFROM" );
+					changed = true;
+				}
+				if( IsEmptyValue( value ) )
+				{
+					_contractorsLicenseBaseData.SetNull( "MIGRATEDFROM" );
+					_contractorsLicenseBaseData.MIGRATEDFROM = NullDefault.IntDefault;
+				}
+				else
+				{
+					_contractorsLicenseBaseData.SetNotNull( "MIGRATEDFROM" );
+					_contractorsLicenseBaseData.MIGRATEDFROM = value;
+				}
+				if( changed )
+					InternalOnPropertyChanged( "MIGRATEDFROM" , _contractorsLicenseBaseData.MIGRATEDFROM);
+			}
+		}
+		#endregion
+		
+		#region BusinessAPI Overridden Property Accessors
+
+		public override bool IsEffective
+		{
+			get
+			{
+				return ( ExpireDate == NullDefault.DateTimeDefault || ExpireDate.Date >= DateTime.Now.Date );
+			}
+		}
+
+        public override string SystemLicense
+        {
+            get 
+            {
+                return "" ;
+            }
+        }
+
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Protected)]
+        public override IComponentData UnderlyingDataStore
+        {
+            get 
+            {
+                return _contractorsLicenseBaseData ;
+            }
+        }
+		#endregion
+
+		#region Abstract Functions
+
+
+		protected override Welririx.Core.Result CheckAllRequired()
+		{ 
+			Welririx.Core.Result result = Welririx.Core.Result.Success;
+			Welririx.Core.Result ioResult = Welririx.Core.Result.Success;
+			result = base.CheckAllRequired();
+
+            IsInactive = IsInactive;
+
+			if( Licensee != null )
+				ioResult = ((IComponent)(Licensee)).CheckRequiredIDs();
+			if( ((IComponent)(Licensee)).IsNullRec || IsNull("LICENSEE") || !ioResult.IsSuccess)
+			{
+				result = result.Add(ioResult);
+				result = result.Add( 
+					new Welririx.Core.Result(
+						4439001L,
+						Welririx.Core.ResultSeverity.ErrorDisplayOnly,
+						LoadLocalString( "Component_ErrorRequired", new string[] { "Licensee", "ContractorsLicense"} )
+						)
+					);
+			}
+
+			if( LicenseType != null )
+				ioResult = ((IComponent)(LicenseType)).CheckRequiredIDs();
+			if( ((IComponent)(LicenseType)).IsNullRec || IsNull("LICENSETYPE") || !ioResult.IsSuccess)
+			{
+				result = result.Add(ioResult);
+				result = result.Add( 
+					new Welririx.Core.Result(
+						4439003L,
+						Welririx.Core.ResultSeverity.ErrorDisplayOnly,
+						LoadLocalString( "Component_ErrorRequired", new string[] { "LicenseType", "ContractorsLicense"} )
+						)
+					);
+			}
+
+			return result;
+		}
+
+		protected override Welririx.Core.Result CheckChildrenInDatabase()
+		{
+			Welririx.Core.Result result = Welririx.Core.Result.Success;
+			Welririx.Core.Result ioResult = Welririx.Core.Result.Success;
+			
+			result = base.CheckChildrenInDatabase();
+			
+			if( Licensee != null )
+			{
+				ioResult = ((IComponent)(Licensee)).CheckInDatabase();
+				if( !ioResult.IsSuccess )
+				{
+					result = result.Add( 
+						new Welririx.Core.Result(
+							4439002L,
+							Welririx.Core.ResultSeverity.ErrorDisplayOnly,
+							LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "Licensee"} )
+							)
+						);
+    				result = result.Add(ioResult);
+				}
+				// Special logic for effective-dated objects to page a user to make a valid object choice
+                // But only if the user made a change to the FK name
+				else if( IsDirty("LICENSEE") && !((IComponent)(Licensee)).IsEffective && ((IReadOnlyComponent)(Licensee)).IsLoaded)
+				{
+					result = result.Add( 
+						new Welririx.Core.Result(
+							2029L,
+							Welririx.Core.ResultSeverity.ErrorDisplayOnly,
+							LoadLocalString( "Component_ErrorNotEffective", new string[] { "Licensee"} )
+							)
+						);
+				}
+                else
+                    Licensee = Licensee;
+			}
+
+			if( LicenseType != null )
+			{
+				ioResult = ((IComponent)(LicenseType)).CheckInDatabase();
+				if( !ioResult.IsSuccess )
+				{
+					result = result.Add( 
+						new Welririx.Core.Result(
+							4439004L,
+							Welririx.Core.ResultSeverity.ErrorDisplayOnly,
+							LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "LicenseType"} )
+							)
+						);
+    				result = result.Add(ioResult);
+				}
+				// Special logic for effective-dated objects to page a user to make a valid object choice
+                // But only if the user made a change to the FK name
+				else if( IsDirty("LICENSETYPE") && !((IComponent)(LicenseType)).IsEffective && ((IReadOnlyComponent)(LicenseType)).IsLoaded)
+				{
+					result = result.Add( 
+						new Welririx.Core.Result(
+							2029L,
+							Welririx.Core.ResultSeverity.ErrorDisplayOnly,
+							LoadLocalString( "Component_ErrorNotEffective", new string[] { "LicenseType"} )
+							)
+						);
+				}
+                else
+                    LicenseType = LicenseType;
+			}
+
+			return result;
+		}
+		public override object GetDataValue(string name)
+		{
+			object retObject=null;
+            switch( name.ToUpper() )
+            {
+				case "ADDBY":
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					retObject = _contractorsLicenseBaseData.ADDBY;
+					break;
+				
+				case "ADDDTTM":
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					retObject = _contractorsLicenseBaseData.ADDDTTM;
+					break;
+				
+				case "COMMENTS":
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					retObject = _contractorsLicenseBaseData.COMMENTS;
+					break;
+				
+				case "COMMENTS_SEARCH":
+					retObject = _contractorsLicenseBaseData.COMMENTS_SEARCH;
+					break;
+				
+				case "CONTRACTORSLICENSEKEY":
+					retObject = _contractorsLicenseBaseData.CONTRACTORSLICENSEKEY;
+					break;
+				
+				case "EXPIREDATE":
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					retObject = _contractorsLicenseBaseData.EXPIREDATE;
+					break;
+				
+				case "INACTIVEDATE":
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					retObject = _contractorsLicenseBaseData.INACTIVEDATE;
+					break;
+				
+				case "ISINACTIVE":
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					retObject = _contractorsLicenseBaseData.ISINACTIVE;
+					break;
+				
+				case "LICENSEE":
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					retObject = _contractorsLicenseBaseData.LICENSEE;
+					break;
+				
+				case "LICENSENUMBER":
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					retObject = _contractorsLicenseBaseData.LICENSENUMBER;
+					break;
+				
+				case "LICENSETYPE":
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					retObject = _contractorsLicenseBaseData.LICENSETYPE;
+					break;
+				
+				case "MIGRATEDFROM":
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					retObject = _contractorsLicenseBaseData.MIGRATEDFROM;
+					break;
+				
+				case "MODBY":
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					retObject = _contractorsLicenseBaseData.MODBY;
+					break;
+				
+				case "MODDTTM":
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					retObject = _contractorsLicenseBaseData.MODDTTM;
+					break;
+				
+                default:
+					retObject =  base.GetDataValue(name); 
+                    break;
+                
+            }
+			return retObject;
+		}
+
+		public static Welririx.Core.Result GetFKRelationships(ref RelationPool oFKRelationships)
+		{
+			Welririx.Core.Result result = Welririx.Core.Result.Success;
+			if (!oFKRelationships.ContainsKey("CONTRACTORSLICENSE_LICENSEE1"))
+			{
+				CRelation contractorslicense_licensee = new CRelation();
+					contractorslicense_licensee.Name = "CONTRACTORSLICENSE_LICENSEE";
+					contractorslicense_licensee.FromProdFamAndTable = "Resources.ContractorsLicense";
+					contractorslicense_licensee.FromKey = "LICENSEE";
+					contractorslicense_licensee.ToProdFamAndTable = "Resources.CNTCTID";
+					contractorslicense_licensee.ToKey = "IDKEY";
+					contractorslicense_licensee.CommonID = "ContractorLicenses";
+				oFKRelationships.Add("CONTRACTORSLICENSE_LICENSEE1", contractorslicense_licensee);
+			}
+			if (!oFKRelationships.ContainsKey("CONTRACTORSLICENSE_LICENSETYPE1"))
+			{
+				CRelation contractorslicense_licensetype = new CRelation();
+					contractorslicense_licensetype.Name = "CONTRACTORSLICENSE_LICENSETYPE";
+					contractorslicense_licensetype.FromProdFamAndTable = "Resources.ContractorsLicense";
+					contractorslicense_licensetype.FromKey = "LICENSETYPE";
+					contractorslicense_licensetype.ToProdFamAndTable = "Resources.LICENSETYPE";
+					contractorslicense_licensetype.ToKey = "CODE";
+					contractorslicense_licensetype.CommonID = "ContractorsLicenses";
+				oFKRelationships.Add("CONTRACTORSLICENSE_LICENSETYPE1", contractorslicense_licensetype);
+			}
+			return result;
+		}
+
+		public static Welririx.Core.Result GetSchemaTable(out SchemaTable oTable)
+		{
+			Welririx.Core.Result result = Welririx.Core.Result.Success;
+			if ( m_SchemaTable == null )
+			{
+				lock (m_SchemaTableSync)
+				{
+					if ( m_SchemaTable == null )
+					{
+					    oTable = new SchemaTable( );
+					    oTable.Name = "ContractorsLicense";
+					    oTable.Owner = "Resources";
+					    oTable.CommonID = "ContractorsLicense";
+					    oTable.ProductFamily = "Resources";
+					    oTable.HasNullRec = true;
+					    oTable.Moniker = "Welririx.Resources.ContractorsLicense";
+					    oTable.TableType = TableType.Object;
+
+
+					    SchemaColumn column3 = new SchemaColumn(); 
+					    column3.Name = "ADDBY"; 
+					    column3.CommonID="AddedBy"; 
+					    column3.DataType = "V"; 
+					    column3.ParentObject = oTable; 
+					    column3.Length = 30; 
+					    column3.UseSearchOrder = 0; 
+					    column3.ShowSearchOrder = 0; 
+					    column3.DefaultValue = @""; 
+					    column3.HasCheckConstraint = false; 
+					    oTable.Columns.Add("ADDBY", column3);
+
+					    SchemaColumn column4 = new SchemaColumn(); 
+					    column4.Name = "ADDDTTM"; 
+					    column4.CommonID="AddedDateTime"; 
+					    column4.DataType = "T"; 
+					    column4.ParentObject = oTable; 
+					    column4.Length = 0; 
+					    column4.UseSearchOrder = 0; 
+					    column4.ShowSearchOrder = 0; 
+					    column4.DefaultValue = @"GETDATE()"; 
+					    column4.HasCheckConstraint = false; 
+					    oTable.Columns.Add("ADDDTTM", column4);
+
+					    SchemaColumn column5 = new SchemaColumn(); 
+					    column5.Name = "COMMENTS"; 
+					    column5.CommonID="Comments"; 
+					    column5.DataType = "L"; 
+					    column5.ParentObject = oTable; 
+					    column5.Length = 0; 
+					    column5.UseSearchOrder = 0; 
+					    column5.ShowSearchOrder = 0; 
+					    column5.DefaultValue = @""; 
+					    column5.HasCheckConstraint = false; 
+					    oTable.Columns.Add("COMMENTS", column5);
+
+					    SchemaColumn column7 = new SchemaColumn(); 
+					    column7.Name = "COMMENTS_SEARCH"; 
+					    column7.CommonID=""; 
+					    column7.DataType = "V"; 
+					    column7.ParentObject = oTable; 
+					    column7.Length = 2000; 
+					    column7.UseSearchOrder = 0; 
+					    column7.ShowSearchOrder = 0; 
+					    column7.DefaultValue = @""; 
+					    column7.HasCheckConstraint = false; 
+					    oTable.Columns.Add("COMMENTS_SEARCH", column7);
+
+					    SchemaColumn column0 = new SchemaColumn(); 
+					    column0.Name = "CONTRACTORSLICENSEKEY"; 
+					    column0.CommonID="ContractorsLicenseKey"; 
+					    column0.DataType = "I"; 
+					    column0.ParentObject = oTable; 
+					    column0.Length = 0; 
+					    column0.UseSearchOrder = 0; 
+					    column0.ShowSearchOrder = 0; 
+					    column0.DefaultValue = @""; 
+					    column0.HasCheckConstraint = false; 
+					    column0.Key = "PRIMARY"; 
+					    column0.RefTable = "ZEQ_ContractorsLicense"; 
+					    oTable.PrimaryKeyColl.Add("CONTRACTORSLICENSEKEY"); 
+					    oTable.Columns.Add("CONTRACTORSLICENSEKEY", column0);
+
+					    SchemaColumn column8 = new SchemaColumn(); 
+					    column8.Name = "EXPIREDATE"; 
+					    column8.CommonID="ExpireDate"; 
+					    column8.DataType = "T"; 
+					    column8.ParentObject = oTable; 
+					    column8.Length = 0; 
+					    column8.UseSearchOrder = 0; 
+					    column8.ShowSearchOrder = 0; 
+					    column8.DefaultValue = @""; 
+					    column8.HasCheckConstraint = false; 
+					    oTable.Columns.Add("EXPIREDATE", column8);
+
+					    SchemaColumn column9 = new SchemaColumn(); 
+					    column9.Name = "INACTIVEDATE"; 
+					    column9.CommonID="InactiveDate"; 
+					    column9.DataType = "T"; 
+					    column9.ParentObject = oTable; 
+					    column9.Length = 0; 
+					    column9.UseSearchOrder = 0; 
+					    column9.ShowSearchOrder = 0; 
+					    column9.DefaultValue = @""; 
+					    column9.HasCheckConstraint = false; 
+					    oTable.Columns.Add("INACTIVEDATE", column9);
+
+					    SchemaColumn column10 = new SchemaColumn(); 
+					    column10.Name = "ISINACTIVE"; 
+					    column10.CommonID="IsInactive"; 
+					    column10.DataType = "V"; 
+					    column10.ParentObject = oTable; 
+					    column10.Length = 1; 
+					    column10.UseSearchOrder = 0; 
+					    column10.ShowSearchOrder = 0; 
+					    column10.DefaultValue = @"N"; 
+					    column10.HasCheckConstraint = true; 
+					    oTable.Columns.Add("ISINACTIVE", column10);
+
+					    SchemaColumn column6 = new SchemaColumn(); 
+					    column6.Name = "MODBY"; 
+					    column6.CommonID="LastModifiedBy"; 
+					    column6.DataType = "V"; 
+					    column6.ParentObject = oTable; 
+					    column6.Length = 30; 
+					    column6.UseSearchOrder = 0; 
+					    column6.ShowSearchOrder = 0; 
+					    column6.DefaultValue = @""; 
+					    column6.HasCheckConstraint = false; 
+					    oTable.Columns.Add("MODBY", column6);
+
+					    SchemaColumn column11 = new SchemaColumn(); 
+					    column11.Name = "MODDTTM"; 
+					    column11.CommonID="LastModifiedDateTime"; 
+					    column11.DataType = "T"; 
+					    column11.ParentObject = oTable; 
+					    column11.Length = 0; 
+					    column11.UseSearchOrder = 0; 
+					    column11.ShowSearchOrder = 0; 
+					    column11.DefaultValue = @""; 
+					    column11.HasCheckConstraint = false; 
+					    oTable.Columns.Add("MODDTTM", column11);
+
+					    SchemaColumn column1 = new SchemaColumn(); 
+					    column1.Name = "LICENSEE"; 
+					    column1.CommonID="Licensee"; 
+					    column1.DataType = "I"; 
+					    column1.ParentObject = oTable; 
+					    column1.Length = 0; 
+					    column1.UseSearchOrder = 0; 
+					    column1.ShowSearchOrder = 0; 
+					    column1.DefaultValue = @"1"; 
+					    column1.HasCheckConstraint = false; 
+					    column1.FKey = "Resources.CNTCTID"; 
+					    column1.FKeyAsCommonID = "Resources.ContactIdentity"; 
+					    column1.FKeyColName = "IDKEY"; 
+					    oTable.Columns.Add("LICENSEE", column1);
+
+					    SchemaColumn column2 = new SchemaColumn(); 
+					    column2.Name = "LICENSENUMBER"; 
+					    column2.CommonID="LicenseNumber"; 
+					    column2.DataType = "V"; 
+					    column2.ParentObject = oTable; 
+					    column2.Length = 30; 
+					    column2.UseSearchOrder = 0; 
+					    column2.ShowSearchOrder = 0; 
+					    column2.DefaultValue = @""; 
+					    column2.HasCheckConstraint = false; 
+					    oTable.Columns.Add("LICENSENUMBER", column2);
+
+					    SchemaColumn column12 = new SchemaColumn(); 
+					    column12.Name = "LICENSETYPE"; 
+					    column12.CommonID="LicenseType"; 
+					    column12.DataType = "V"; 
+					    column12.ParentObject = oTable; 
+					    column12.Length = 10; 
+					    column12.UseSearchOrder = 0; 
+					    column12.ShowSearchOrder = 0; 
+					    column12.DefaultValue = @" "; 
+					    column12.HasCheckConstraint = false; 
+					    column12.FKey = "Resources.LICENSETYPE"; 
+					    column12.FKeyAsCommonID = "Resources.ContractorLicenseType"; 
+					    column12.FKeyColName = "CODE"; 
+					    oTable.Columns.Add("LICENSETYPE", column12);
+
+					    SchemaColumn column13 = new SchemaColumn(); 
+					    column13.Name = "MIGRATEDFROM"; 
+					    column13.CommonID="MigratedFrom"; 
+					    column13.DataType = "I"; 
+					    column13.ParentObject = oTable; 
+					    column13.Length = 0; 
+					    column13.UseSearchOrder = 0; 
+					    column13.ShowSearchOrder = 0; 
+					    column13.DefaultValue = @""; 
+					    column13.HasCheckConstraint = false; 
+					    oTable.Columns.Add("MIGRATEDFROM", column13);
+					    m_SchemaTable = oTable;
+					}
+				}
+			}
+			oTable = m_SchemaTable;
+			return result;
+		}
+
+		public static string GetTableNameOfChildCollection(string sFKCommonID)
+		{
+			return null;
+		}
+
+		protected  override Welririx.Core.Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			Welririx.Core.Result result = Welririx.Core.Result.Success;
+			oTable = null;
+			result = GetSchemaTable(out oTable);
+			if(result.IsSuccess)
+				result = AppendParentClassColumnsToSchema(ref oTable);
+			return result;
+		}
+
+		public override Welririx.Core.Result SetDataValue(string name, object value)
+		{
+			Welririx.Core.Result result = Welririx.Core.Result.Success;
+			string sName = name.ToUpper();
+			switch( sName )
+			{
+				case "ADDBY":					
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					if( value is System.String )
+					{
+						if((System.String)value != _contractorsLicenseBaseData.ADDBY)
+						{
+							_contractorsLicenseBaseData.SetDirty( "ADDBY" );
+							_contractorsLicenseBaseData.ADDBY = (System.String)value;
+							InternalOnPropertyChanged( "ADDBY" , _contractorsLicenseBaseData.ADDBY);
+						}
+						if( IsEmptyValue( value ) )
+						{
+							_contractorsLicenseBaseData.SetNull( "ADDBY" );
+						}
+						else
+						{
+							_contractorsLicenseBaseData.SetNotNull( "ADDBY" );
+						}
+					}
+					else
+						result = new Welririx.Core.Result( 
+							28011L,
+							ResultSeverity.Error,
+							LoadLocalString( "Component_ErrorInvalidValue", new string[] {name , "System.String" , System.Convert.ToString(value)}) 
+						);
+					break;
+					
+				case "ADDDTTM":					
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					if( value is System.DateTime )
+					{
+						if((System.DateTime)value != _contractorsLicenseBaseData.ADDDTTM)
+						{
+							_contractorsLicenseBaseData.SetDirty( "ADDDTTM" );
+							_contractorsLicenseBaseData.ADDDTTM = (System.DateTime)value;
+							InternalOnPropertyChanged( "ADDDTTM" , _contractorsLicenseBaseData.ADDDTTM);
+						}
+						if( IsEmptyValue( value ) )
+						{
+							_contractorsLicenseBaseData.SetNull( "ADDDTTM" );
+						}
+						else
+						{
+							_contractorsLicenseBaseData.SetNotNull( "ADDDTTM" );
+						}
+					}
+					else
+						result = new Welririx.Core.Result( 
+							28011L,
+							ResultSeverity.Error,
+							LoadLocalString( "Component_ErrorInvalidValue", new string[] {name , "System.DateTime" , System.Convert.ToString(value)}) 
+						);
+					break;
+					
+				case "COMMENTS":					
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					if( value is System.String )
+					{
+						if((System.String)value != _contractorsLicenseBaseData.COMMENTS)
+						{
+							_contractorsLicenseBaseData.SetDirty( "COMMENTS" );
+							_contractorsLicenseBaseData.COMMENTS = (System.String)value;
+							InternalOnPropertyChanged( "COMMENTS" , _contractorsLicenseBaseData.COMMENTS);
+						}
+						if( IsEmptyValue( value ) )
+						{
+							_contractorsLicenseBaseData.SetNull( "COMMENTS" );
+						}
+						else
+						{
+							_contractorsLicenseBaseData.SetNotNull( "COMMENTS" );
+						}
+					}
+					else
+						result = new Welririx.Core.Result( 
+							28011L,
+							ResultSeverity.Error,
+							LoadLocalString( "Component_ErrorInvalidValue", new string[] {name , "System.String" , System.Convert.ToString(value)}) 
+						);
+					break;
+					
+				case "COMMENTS_SEARCH":					
+					if( value is System.String )
+					{
+						if((System.String)value != _contractorsLicenseBaseData.COMMENTS_SEARCH)
+						{
+							_contractorsLicenseBaseData.SetDirty( "COMMENTS_SEARCH" );
+							_contractorsLicenseBaseData.COMMENTS_SEARCH = (System.String)value;
+							InternalOnPropertyChanged( "COMMENTS" , _contractorsLicenseBaseData.COMMENTS);
+						}
+						if( IsEmptyValue( value ) )
+						{
+							_contractorsLicenseBaseData.SetNull( "COMMENTS_SEARCH" );
+						}
+						else
+						{
+							_contractorsLicenseBaseData.SetNotNull( "COMMENTS_SEARCH" );
+						}
+					}
+					else
+						result = new Welririx.Core.Result( 
+							28011L,
+							ResultSeverity.Error,
+							LoadLocalString( "Component_ErrorInvalidValue", new string[] {name , "System.String" , System.Convert.ToString(value)}) 
+						);
+					break;
+					
+				case "CONTRACTORSLICENSEKEY":					
+					if( value is System.Int32 )
+					{
+						if((System.Int32)value != _contractorsLicenseBaseData.CONTRACTORSLICENSEKEY)
+						{
+							_contractorsLicenseBaseData.SetDirty( "CONTRACTORSLICENSEKEY" );
+							IsValid = false;
+							IsLoaded = false;
+							_contractorsLicenseBaseData.CONTRACTORSLICENSEKEY = (System.Int32)value;
+							NotifyParent( );
+							InternalOnPropertyChanged( "CONTRACTORSLICENSEKEY" , _contractorsLicenseBaseData.CONTRACTORSLICENSEKEY);
+						}
+						if( IsEmptyValue( value ) )
+						{
+							_contractorsLicenseBaseData.SetNull( "CONTRACTORSLICENSEKEY" );
+						}
+						else
+						{
+							_contractorsLicenseBaseData.SetNotNull( "CONTRACTORSLICENSEKEY" );
+						}
+					}
+					else
+						result = new Welririx.Core.Result( 
+							28011L,
+							ResultSeverity.Error,
+							LoadLocalString( "Component_ErrorInvalidValue", new string[] {name , "System.Int32" , System.Convert.ToString(value)}) 
+						);
+					break;
+					
+				case "EXPIREDATE":					
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					if( value is System.DateTime )
+					{
+						if((System.DateTime)value != _contractorsLicenseBaseData.EXPIREDATE)
+						{
+							_contractorsLicenseBaseData.SetDirty( "EXPIREDATE" );
+							_contractorsLicenseBaseData.EXPIREDATE = (System.DateTime)value;
+							InternalOnPropertyChanged( "EXPIREDATE" , _contractorsLicenseBaseData.EXPIREDATE);
+						}
+						if( IsEmptyValue( value ) )
+						{
+							_contractorsLicenseBaseData.SetNull( "EXPIREDATE" );
+						}
+						else
+						{
+							_contractorsLicenseBaseData.SetNotNull( "EXPIREDATE" );
+						}
+					}
+					else
+						result = new Welririx.Core.Result( 
+							28011L,
+							ResultSeverity.Error,
+							LoadLocalString( "Component_ErrorInvalidValue", new string[] {name , "System.DateTime" , System.Convert.ToString(value)}) 
+						);
+					break;
+					
+				case "INACTIVEDATE":					
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					if( value is System.DateTime )
+					{
+						if((System.DateTime)value != _contractorsLicenseBaseData.INACTIVEDATE)
+						{
+							_contractorsLicenseBaseData.SetDirty( "INACTIVEDATE" );
+							_contractorsLicenseBaseData.INACTIVEDATE = (System.DateTime)value;
+							InternalOnPropertyChanged( "INACTIVEDATE" , _contractorsLicenseBaseData.INACTIVEDATE);
+						}
+						if( IsEmptyValue( value ) )
+						{
+							_contractorsLicenseBaseData.SetNull( "INACTIVEDATE" );
+						}
+						else
+						{
+							_contractorsLicenseBaseData.SetNotNull( "INACTIVEDATE" );
+						}
+					}
+					else
+						result = new Welririx.Core.Result( 
+							28011L,
+							ResultSeverity.Error,
+							LoadLocalString( "Component_ErrorInvalidValue", new string[] {name , "System.DateTime" , System.Convert.ToString(value)}) 
+						);
+					break;
+					
+				case "ISINACTIVE":					
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					if( value is System.String )
+					{
+						if((System.String)value != _contractorsLicenseBaseData.ISINACTIVE)
+						{
+							_contractorsLicenseBaseData.SetDirty( "ISINACTIVE" );
+							_contractorsLicenseBaseData.ISINACTIVE = (System.String)value;
+							InternalOnPropertyChanged( "ISINACTIVE" , _contractorsLicenseBaseData.ISINACTIVE);
+						}
+						if( IsEmptyValue( value ) )
+						{
+							_contractorsLicenseBaseData.SetNull( "ISINACTIVE" );
+						}
+						else
+						{
+							_contractorsLicenseBaseData.SetNotNull( "ISINACTIVE" );
+						}
+					}
+					else
+						result = new Welririx.Core.Result( 
+							28011L,
+							ResultSeverity.Error,
+							LoadLocalString( "Component_ErrorInvalidValue", new string[] {name , "System.String" , System.Convert.ToString(value)}) 
+						);
+					break;
+					
+				case "LICENSEE":					
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					if( value is System.Int32 )
+					{
+						if((System.Int32)value != _contractorsLicenseBaseData.LICENSEE)
+						{
+							_contractorsLicenseBaseData.SetDirty( "LICENSEE" );
+							_contractorsLicenseBaseData.LICENSEE = (System.Int32)value;
+							InternalOnPropertyChanged( "LICENSEE" , _contractorsLicenseBaseData.LICENSEE);
+						}
+						if( IsEmptyValue( value ) )
+						{
+							_contractorsLicenseBaseData.SetNull( "LICENSEE" );
+						}
+						else
+						{
+							_contractorsLicenseBaseData.SetNotNull( "LICENSEE" );
+						}
+					}
+					else
+						result = new Welririx.Core.Result( 
+							28011L,
+							ResultSeverity.Error,
+							LoadLocalString( "Component_ErrorInvalidValue", new string[] {name , "System.Int32" , System.Convert.ToString(value)}) 
+						);
+					break;
+					
+				case "LICENSENUMBER":					
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					if( value is System.String )
+					{
+						if((System.String)value != _contractorsLicenseBaseData.LICENSENUMBER)
+						{
+							_contractorsLicenseBaseData.SetDirty( "LICENSENUMBER" );
+							_contractorsLicenseBaseData.LICENSENUMBER = (System.String)value;
+							InternalOnPropertyChanged( "LICENSENUMBER" , _contractorsLicenseBaseData.LICENSENUMBER);
+						}
+						if( IsEmptyValue( value ) )
+						{
+							_contractorsLicenseBaseData.SetNull( "LICENSENUMBER" );
+						}
+						else
+						{
+							_contractorsLicenseBaseData.SetNotNull( "LICENSENUMBER" );
+						}
+					}
+					else
+						result = new Welririx.Core.Result( 
+							28011L,
+							ResultSeverity.Error,
+							LoadLocalString( "Component_ErrorInvalidValue", new string[] {name , "System.String" , System.Convert.ToString(value)}) 
+						);
+					break;
+					
+				case "LICENSETYPE":					
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					if( value is System.String )
+					{
+						if((System.String)value != _contractorsLicenseBaseData.LICENSETYPE)
+						{
+							_contractorsLicenseBaseData.SetDirty( "LICENSETYPE" );
+							_contractorsLicenseBaseData.LICENSETYPE = (System.String)value;
+							InternalOnPropertyChanged( "LICENSETYPE" , _contractorsLicenseBaseData.LICENSETYPE);
+						}
+						if( IsEmptyValue( value ) )
+						{
+							_contractorsLicenseBaseData.SetNull( "LICENSETYPE" );
+						}
+						else
+						{
+							_contractorsLicenseBaseData.SetNotNull( "LICENSETYPE" );
+						}
+					}
+					else
+						result = new Welririx.Core.Result( 
+							28011L,
+							ResultSeverity.Error,
+							LoadLocalString( "Component_ErrorInvalidValue", new string[] {name , "System.String" , System.Convert.ToString(value)}) 
+						);
+					break;
+					
+				case "MIGRATEDFROM":					
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					if( value is System.Int32 )
+					{
+						if((System.Int32)value != _contractorsLicenseBaseData.MIGRATEDFROM)
+						{
+							_contractorsLicenseBaseData.SetDirty( "MIGRATEDFROM" );
+							_contractorsLicenseBaseData.MIGRATEDFROM = (System.Int32)value;
+							InternalOnPropertyChanged( "MIGRATEDFROM" , _contractorsLicenseBaseData.MIGRATEDFROM);
+						}
+						if( IsEmptyValue( value ) )
+						{
+							_contractorsLicenseBaseData.SetNull( "MIGRATEDFROM" );
+						}
+						else
+						{
+							_contractorsLicenseBaseData.SetNotNull( "MIGRATEDFROM" );
+						}
+					}
+					else
+						result = new Welririx.Core.Result( 
+							28011L,
+							ResultSeverity.Error,
+							LoadLocalString( "Component_ErrorInvalidValue", new string[] {name , "System.Int32" , System.Convert.ToString(value)}) 
+						);
+					break;
+					
+				case "MODBY":					
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					if( value is System.String )
+					{
+						if((System.String)value != _contractorsLicenseBaseData.MODBY)
+						{
+							_contractorsLicenseBaseData.SetDirty( "MODBY" );
+							_contractorsLicenseBaseData.MODBY = (System.String)value;
+							InternalOnPropertyChanged( "MODBY" , _contractorsLicenseBaseData.MODBY);
+						}
+						if( IsEmptyValue( value ) )
+						{
+							_contractorsLicenseBaseData.SetNull( "MODBY" );
+						}
+						else
+						{
+							_contractorsLicenseBaseData.SetNotNull( "MODBY" );
+						}
+					}
+					else
+						result = new Welririx.Core.Result( 
+							28011L,
+							ResultSeverity.Error,
+							LoadLocalString( "Component_ErrorInvalidValue", new string[] {name , "System.String" , System.Convert.ToString(value)}) 
+						);
+					break;
+					
+				case "MODDTTM":					
+					if( CanAutoLoad( name ) ) 
+                    LoadByKey();
+					if( value is System.DateTime )
+					{
+						if((System.DateTime)value != _contractorsLicenseBaseData.MODDTTM)
+						{
+							_contractorsLicenseBaseData.SetDirty( "MODDTTM" );
+							_contractorsLicenseBaseData.MODDTTM = (System.DateTime)value;
+							InternalOnPropertyChanged( "MODDTTM" , _contractorsLicenseBaseData.MODDTTM);
+						}
+						if( IsEmptyValue( value ) )
+						{
+							_contractorsLicenseBaseData.SetNull( "MODDTTM" );
+						}
+						else
+						{
+							_contractorsLicenseBaseData.SetNotNull( "MODDTTM" );
+						}
+					}
+					else
+						result = new Welririx.Core.Result( 
+							28011L,
+							ResultSeverity.Error,
+							LoadLocalString( "Component_ErrorInvalidValue", new string[] {name , "System.DateTime" , System.Convert.ToString(value)}) 
+						);
+					break;
+					
+				default:
+					result = base.SetDataValue(name, value);
+					break;
+
+			}
+			return result;
+		}
+		
+		public override  void SetDefaultValues() 
+		{
+			_contractorsLicenseBaseData.ADDBY=NullDefault.StringDefault;
+			_contractorsLicenseBaseData.ADDDTTM=NullDefault.DateTimeDefault;
+			_contractorsLicenseBaseData.COMMENTS=NullDefault.StringDefault;
+			_contractorsLicenseBaseData.CONTRACTORSLICENSEKEY=NullDefault.IntDefault;
+			_contractorsLicenseBaseData.EXPIREDATE=NullDefault.DateTimeDefault;
+			_contractorsLicenseBaseData.INACTIVEDATE=NullDefault.DateTimeDefault;
+			_contractorsLicenseBaseData.ISINACTIVE="N";
+			_contractorsLicenseBaseData.LICENSEE=NullDefault.IntDefault;
+			_contractorsLicenseBaseData.LICENSENUMBER=NullDefault.StringDefault;
+			_contractorsLicenseBaseData.LICENSETYPE=NullDefault.StringDefault;
+			_contractorsLicenseBaseData.MIGRATEDFROM=NullDefault.IntDefault;
+			_contractorsLicenseBaseData.MODBY=NullDefault.StringDefault;
+			_contractorsLicenseBaseData.MODDTTM=NullDefault.DateTimeDefault;
+			base.SetDefaultValues() ;
+		}
+
+		#endregion
+	
+
+		# region Internal Variables
+
+		static protected SchemaTable m_SchemaTable;
+
+		static object m_SchemaTableSync = new object( );
+		#endregion
+	}
+
+
+
+
+
+    #endregion
+
+}
