@@ -1,7 +1,6 @@
 #region Using Directives
 
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
@@ -9,8 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Business.Cache;	
-using Welririx.Core.Data.Paging;	
 
 using Welririx.Resources;
 

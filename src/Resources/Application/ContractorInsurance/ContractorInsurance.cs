@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using Welririx.Core; 
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Providers;
 using Welririx.Core.Business;
 
 using Welririx.Resources;

@@ -1,14 +1,11 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Common;
 using Welririx.Core.Data;
-using Welririx.Core.LoadEngine;
 using Welririx.Core.Properties;
 using Welririx.Core.Attributes;
 

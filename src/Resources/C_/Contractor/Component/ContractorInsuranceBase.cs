@@ -1,22 +1,12 @@
 using System;
 using System.Runtime.Serialization;
-using System.Runtime.Remoting.Metadata.W3cXsd2001;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
 using System.Security.Principal;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Binding;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.ServiceLoader;
-using Welririx.Core.Web;
-using Welririx.Core.Web.Globalization;
-using Welririx.Core.Utility.DateEx;
-using Welririx.Core.Web.Utility;
-using Welririx.Core.Utility;
-using Welririx.Core.Web.UI;
 using Welririx.Core.Attributes;
 
 namespace Welririx.Resources

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
 using Welririx.Core;
 
 namespace Welririx.Resources

@@ -5,9 +5,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Caching;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using System.ComponentModel.Design;
 
 using Welririx.Resources;

@@ -5,11 +5,7 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Caching;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Editing;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Licensing;
 using Welririx.Resources;
 
 namespace Welririx.Resources

@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
@@ -8,11 +7,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Caching;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Editing;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Licensing;
 
 namespace Welririx.Resources
 {

@@ -1,14 +1,10 @@
 using System;
-using System.Data.OleDb;
 using System.Runtime.Serialization;
-using Welririx.Security.Cryptography;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using C=Welririx.Core.Configuration;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Extensions;
 
 namespace Welririx.Resources
 {

@@ -160,7 +160,7 @@ namespace Welririx.Resources
                   _licensedRelationshipBaseData.LICENSEE =  1; 
                   _licensedRelationshipBaseData.SetNotNull("LICENSEE");
                 }
-                result = GetChild("Welririx.Resources.ContactIdentity", "Licensee", ref cco, true);
+                result = GetChild("Welririx.Resources.ContactIdentity", "Licensee", out cco, true);
                 // we may need to check the co returned. It could possibly be null
                 if (result[0].Code == 30L ) {
                    ((IContactIdentityBase)(IContactIdentity)cco).IdentityKey = _licensedRelationshipBaseData.LICENSEE;
@@ -205,7 +205,7 @@ namespace Welririx.Resources
                   _licensedRelationshipBaseData.LICENSEPROVIDEDFOR =  1; 
                   _licensedRelationshipBaseData.SetNotNull("LICENSEPROVIDEDFOR");
                 }
-                result = GetChild("Welririx.Resources.ContactIdentity", "LicenseProvidedFor", ref cco, true);
+                result = GetChild("Welririx.Resources.ContactIdentity", "LicenseProvidedFor", out cco, true);
                 // we may need to check the co returned. It could possibly be null
                 if (result[0].Code == 30L ) {
                    ((IContactIdentityBase)(IContactIdentity)cco).IdentityKey = _licensedRelationshipBaseData.LICENSEPROVIDEDFOR;

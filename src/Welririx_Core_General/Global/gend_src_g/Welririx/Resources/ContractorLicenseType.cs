@@ -17,7 +17,7 @@ namespace Welririx.Resources
 		#region ContractorLicenseTypeBaseData
 		[Serializable]
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0","8.4.0.0")]
-		public class ContractorLicenseTypeBaseData : Welririx.Core.ComponentCode.ComponentCodeData<ContractorLicenseTypeBaseData>
+		public class ContractorLicenseTypeBaseData : Welririx.Core.ComponentCode.ComponentCodeData<ContractorLicenseTypeBaseData>, Welririx.Core.ComponentCode.IComponentCodeData
 		{
 			public ContractorLicenseTypeBaseData() : base(8) {}
 			public override int GetColumnIndex(string name)

@@ -7,11 +7,7 @@ using System.CodeDom.Compiler;
 
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging.Logger.Default;
-using Welririx.Core.Utility;
-using Welririx.Core.Framework;
 using Welririx.Core;
-using Welririx.Core.Data.Common;
 using Welririx.Core.Attributes;
 
 namespace Welririx.Resources

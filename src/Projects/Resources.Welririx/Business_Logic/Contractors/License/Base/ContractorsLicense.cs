@@ -2,7 +2,6 @@
 
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Property;
 
 using System;
 using System.Runtime.CompilerServices;
@@ -334,7 +333,7 @@ namespace Welririx.Resources
                         _contractorsLicenseBaseData.SetNotNull( "LICENSEE" );
                     }
     
-                    oResult = base.GetChild( "Welririx.Resources.ContactIdentity", "Licensee", ref oChild, true );
+                    oResult = base.GetChild( "Welririx.Resources.ContactIdentity", "Licensee", out oChild, true );
                     
                     if( oResult[0].Code == 30L )
                         ((IContactIdentityBase)((IContactIdentityBase)oChild)).IdentityKey = _contractorsLicenseBaseData.LICENSEE;
@@ -423,7 +422,7 @@ namespace Welririx.Resources
                         _contractorsLicenseBaseData.SetNotNull( "LICENSETYPE" );
                     }
     
-                    oResult = base.GetChild( "Welririx.Resources.ContractorLicenseType", "LicenseType", ref oChild, true );
+                    oResult = base.GetChild( "Welririx.Resources.ContractorLicenseType", "LicenseType", out oChild, true );
                     
                     if( oResult[0].Code == 30L )
                         ((IComponentCode)((IContractorLicenseType)oChild)).Code = _contractorsLicenseBaseData.LICENSETYPE;

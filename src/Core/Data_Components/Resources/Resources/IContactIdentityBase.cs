@@ -1,0 +1,9 @@
+using Welririx.Core;
+
+namespace Welririx.Resources
+{
+  public interface IContactIdentityBase
+  {
+    int IdentityKey {get;set;}
+  }
+}

@@ -1,0 +1,8 @@
+using Welririx.Core;
+
+namespace Welririx.Resources
+{
+  public interface IContractorsLicenseCollectionBase
+  {
+  }
+}

@@ -1,0 +1,9 @@
+using Welririx.Core;
+
+namespace Welririx.Resources
+{
+  public interface IEmployeeBase
+  {
+    string EmployeeID {get;set;}
+  }
+}

@@ -1,0 +1,9 @@
+using Welririx.Core;
+using Welririx.Core.Business;
+
+namespace Welririx.Resources
+{
+  public interface IInsuranceType : IComponent
+  {
+  }
+}
