@@ -143,6 +143,9 @@ namespace Welririx.Resources.Tests
 				Assert.True(TestDatabase.Holds(oNoNumber.Add(), 4436003));
 				ContractorInsurance oNoType = new ContractorInsurance { Insured = new ContactIdentity { IdentityKey = 2 }, PolicyNumber = "P-3" };
 				Assert.True(TestDatabase.Holds(oNoType.Add(), 4436004));
+				Assert.True(new InsuranceType { Code = "OLD", Description = "Lapsed", ExpireDate = new DateTime(2020, 1, 1) }.Add().IsSuccess);
+				ContractorInsurance oExpiredType = new ContractorInsurance { Insured = new ContactIdentity { IdentityKey = 2 }, PolicyNumber = "P-4", PolicyType = new InsuranceType { Code = "OLD" } };
+				Assert.True(TestDatabase.Holds(oExpiredType.Add(), 2029));
 				Assert.Equal(0, oDatabase.Count("ContractorInsurance"));
 			}
 		}
@@ -229,6 +232,12 @@ namespace Welririx.Resources.Tests
 				Assert.Equal("Acme Builders", oRead.Name);
 				Assert.False(oRead.SetDataValue("NOSUCHCOLUMN", "x").IsSuccess);
 				Assert.Null(oRead.GetDataValue("NOSUCHCOLUMN"));
+				Assert.False(new LicensedRelationship().SetDataValue("LICENSEE", "2").IsSuccess);
+				ContractorsLicense oLicence = new ContractorsLicense();
+				string sChanged = null;
+				oLicence.PropertyChanged += (oSender, oArgs) => sChanged = oArgs.PropertyName;
+				oLicence.SetDataValue("COMMENTS_SEARCH", "roofing");
+				Assert.Equal("COMMENTS_SEARCH", sChanged);
 
 				Assert.True(oRead.SetDataValue("NAME", "x").IsSuccess);
 				Assert.True(oRead.Update().IsSuccess);

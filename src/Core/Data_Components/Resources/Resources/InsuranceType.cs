@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
@@ -102,31 +103,42 @@ namespace Welririx.Resources
 		#region Methods
 		public override object GetDataValue(string name)
 		{
-			if (name.ToUpper() == "CODE")
-				return _insuranceTypeData.CODE;
-			return base.GetDataValue(name);
+			FieldInfo oField = _insuranceTypeData.GetColumnIndex(name) < 0 ? null : typeof(InsuranceTypeData).GetField(name.ToUpper());
+			if (oField == null)
+				return base.GetDataValue(name);
+			if (oField.Name != "CODE" && CanAutoLoad(name))
+				LoadByKey();
+			return oField.GetValue(_insuranceTypeData);
 		}
 
 		public override Result SetDataValue(string name, object value)
 		{
-			if (name.ToUpper() != "CODE")
+			FieldInfo oField = _insuranceTypeData.GetColumnIndex(name) < 0 ? null : typeof(InsuranceTypeData).GetField(name.ToUpper());
+			if (oField == null)
 				return base.SetDataValue(name, value);
-			if (!(value is string))
-				return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+			if (!oField.FieldType.IsInstanceOfType(value))
+				return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, oField.FieldType.FullName, Convert.ToString(value)));
+			bool bCode = oField.Name == "CODE";
+			if (!bCode && CanAutoLoad(name))
+				LoadByKey();
 
-			if ((string)value != _insuranceTypeData.CODE)
+			if (!Equals(value, oField.GetValue(_insuranceTypeData)))
 			{
-				_insuranceTypeData.SetDirty("CODE");
-				IsValid = false;
-				IsLoaded = false;
-				_insuranceTypeData.CODE = (string)value;
-				NotifyParent();
-				InternalOnPropertyChanged("CODE", _insuranceTypeData.CODE);
+				_insuranceTypeData.SetDirty(oField.Name);
+				if (bCode)
+				{
+					IsValid = false;
+					IsLoaded = false;
+				}
+				oField.SetValue(_insuranceTypeData, value);
+				if (bCode)
+					NotifyParent();
+				InternalOnPropertyChanged(oField.Name, value);
 			}
 			if (IsEmptyValue(value))
-				_insuranceTypeData.SetNull("CODE");
+				_insuranceTypeData.SetNull(oField.Name);
 			else
-				_insuranceTypeData.SetNotNull("CODE");
+				_insuranceTypeData.SetNotNull(oField.Name);
 			return Result.Success;
 		}
 

@@ -701,7 +701,7 @@ namespace Welririx.Resources
                     }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.WARNING), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.ERROR), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
                 }
@@ -723,7 +723,7 @@ namespace Welririx.Resources
                     }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.WARNING), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.ERROR), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
                     break;
                 }
@@ -745,7 +745,7 @@ namespace Welririx.Resources
                     }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.WARNING), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.ERROR), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
                     break;
                 }
@@ -767,7 +767,7 @@ namespace Welririx.Resources
                     }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.WARNING), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.ERROR), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
                     break;
                 }
@@ -791,7 +791,7 @@ namespace Welririx.Resources
                     }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.WARNING), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.ERROR), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 }
@@ -813,7 +813,7 @@ namespace Welririx.Resources
                     }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.WARNING), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.ERROR), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 }
@@ -835,7 +835,7 @@ namespace Welririx.Resources
                     }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.WARNING), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.ERROR), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 }
@@ -857,7 +857,7 @@ namespace Welririx.Resources
                     }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.WARNING), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.ERROR), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 }
@@ -879,7 +879,7 @@ namespace Welririx.Resources
                     }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.WARNING), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.ERROR), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
                 }
@@ -901,7 +901,7 @@ namespace Welririx.Resources
                     }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.WARNING), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(28011L, (Welririx.Core.ResultSeverity.ERROR), this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
                     break;
                 }

@@ -1072,7 +1072,7 @@ namespace Welririx.Resources
 						{
 							_contractorsLicenseBaseData.SetDirty( "COMMENTS_SEARCH" );
 							_contractorsLicenseBaseData.COMMENTS_SEARCH = (System.String)value;
-							InternalOnPropertyChanged( "COMMENTS" , _contractorsLicenseBaseData.COMMENTS);
+							InternalOnPropertyChanged( "COMMENTS_SEARCH" , _contractorsLicenseBaseData.COMMENTS_SEARCH);
 						}
 						if( IsEmptyValue( value ) )
 						{
