@@ -103,7 +103,7 @@ namespace Welririx.Resources
 		#region Methods
 		public override object GetDataValue(string name)
 		{
-			FieldInfo oField = _insuranceTypeData.GetColumnIndex(name) < 0 ? null : typeof(InsuranceTypeData).GetField(name.ToUpper());
+			FieldInfo oField = typeof(InsuranceTypeData).GetField(name.ToUpper());
 			if (oField == null)
 				return base.GetDataValue(name);
 			if (oField.Name != "CODE" && CanAutoLoad(name))
@@ -113,7 +113,7 @@ namespace Welririx.Resources
 
 		public override Result SetDataValue(string name, object value)
 		{
-			FieldInfo oField = _insuranceTypeData.GetColumnIndex(name) < 0 ? null : typeof(InsuranceTypeData).GetField(name.ToUpper());
+			FieldInfo oField = typeof(InsuranceTypeData).GetField(name.ToUpper());
 			if (oField == null)
 				return base.SetDataValue(name, value);
 			if (!oField.FieldType.IsInstanceOfType(value))
