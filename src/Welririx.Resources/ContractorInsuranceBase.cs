@@ -268,12 +268,12 @@ SetDefaultValues();
 			if (oFindResult[0].Code == 30)
 			{
 				// Found dupe, don't create it
-				((IContactIdentityBase)(IContactIdentity)oTempIdent).IdentityKey = _contractorInsuranceBaseData.INSURED;
+				((IContactIdentityBase)oTempIdent).IdentityKey = _contractorInsuranceBaseData.INSURED;
 
 			}
 			else if (oTempIdent != null)
 			{
-				_contractorInsuranceBaseData.INSURED = ((IContactIdentityBase)(IContactIdentity)oTempIdent).IdentityKey;
+				_contractorInsuranceBaseData.INSURED = ((IContactIdentityBase)oTempIdent).IdentityKey;
 				InternalOnPropertyChanged("INSURED", _contractorInsuranceBaseData.INSURED);
 			}
 
@@ -288,13 +288,13 @@ SetDefaultValues();
 			}
 			bool bPropertyChanged = false;
 			if (((value == null) && (_contractorInsuranceBaseData.INSURED != NullDefault.IntDefault)) ||
-                 (value != null) && (_contractorInsuranceBaseData.INSURED != ((IContactIdentityBase)value).IdentityKey))
+                 (value != null) && (_contractorInsuranceBaseData.INSURED != value.IdentityKey))
 			{
 				_contractorInsuranceBaseData.SetDirty("INSURED");
 				bPropertyChanged = true;
 			}
 
-			if (value == null || (((IContactIdentityBase)value).IdentityKey) == 0)
+			if (value == null || value.IdentityKey == 0)
 			{
 				RemoveChild("Welririx.Resources.ContactIdentity", "Insured");
                 // Handle Scalar Properties for Handling where null record is a legal value
@@ -302,8 +302,8 @@ SetDefaultValues();
 			}
 			else
 			{
-				SetChild("Welririx.Resources.ContactIdentity", "Insured", (IComponent)value);
-				_contractorInsuranceBaseData.INSURED = ((IContactIdentityBase)value).IdentityKey;
+				SetChild("Welririx.Resources.ContactIdentity", "Insured", value);
+				_contractorInsuranceBaseData.INSURED = value.IdentityKey;
 			}
             _contractorInsuranceBaseData.SetNotNull("INSURED");
 			if (bPropertyChanged)
@@ -449,7 +449,7 @@ SetDefaultValues();
 			}
 			else
 			{
-				SetChild("Welririx.Resources.InsuranceType", "PolicyType", (IComponent)value);
+				SetChild("Welririx.Resources.InsuranceType", "PolicyType", value);
 				_contractorInsuranceBaseData.POLICYTYPE = ((IComponentCode)value).Code;
 			}
             _contractorInsuranceBaseData.SetNotNull("POLICYTYPE");
@@ -480,12 +480,12 @@ SetDefaultValues();
 			if (oFindResult[0].Code == 30)
 			{
 				// Found dupe, don't create it
-				((IEmployeeBase)(IEmployee)oTempIdent).EmployeeID = _contractorInsuranceBaseData.RECEIVEDBY;
+				((IEmployeeBase)oTempIdent).EmployeeID = _contractorInsuranceBaseData.RECEIVEDBY;
 
 			}
 			else if (oTempIdent != null)
 			{
-				_contractorInsuranceBaseData.RECEIVEDBY = ((IEmployeeBase)(IEmployee)oTempIdent).EmployeeID;
+				_contractorInsuranceBaseData.RECEIVEDBY = ((IEmployeeBase)oTempIdent).EmployeeID;
 				InternalOnPropertyChanged("RECEIVEDBY", _contractorInsuranceBaseData.RECEIVEDBY);
 			}
 
@@ -500,13 +500,13 @@ SetDefaultValues();
 			}
 			bool bPropertyChanged = false;
 			if (((value == null) && (_contractorInsuranceBaseData.RECEIVEDBY != NullDefault.StringDefault)) ||
-                 (value != null) && (_contractorInsuranceBaseData.RECEIVEDBY != ((IEmployeeBase)value).EmployeeID))
+                 (value != null) && (_contractorInsuranceBaseData.RECEIVEDBY != value.EmployeeID))
 			{
 				_contractorInsuranceBaseData.SetDirty("RECEIVEDBY");
 				bPropertyChanged = true;
 			}
 
-			if (value == null || (((IEmployeeBase)value).EmployeeID) == "")
+			if (value == null || value.EmployeeID == "")
 			{
 				RemoveChild("Welririx.Resources.Employee", "ReceivedBy");
                 // Handle Scalar Properties for Handling where null record is a legal value
@@ -514,8 +514,8 @@ SetDefaultValues();
 			}
 			else
 			{
-				SetChild("Welririx.Resources.Employee", "ReceivedBy", (IComponent)value);
-				_contractorInsuranceBaseData.RECEIVEDBY = ((IEmployeeBase)value).EmployeeID;
+				SetChild("Welririx.Resources.Employee", "ReceivedBy", value);
+				_contractorInsuranceBaseData.RECEIVEDBY = value.EmployeeID;
 			}
             _contractorInsuranceBaseData.SetNotNull("RECEIVEDBY");
 			if (bPropertyChanged)

@@ -336,10 +336,10 @@ namespace Welririx.Resources
                     oResult = base.GetChild( "Welririx.Resources.ContactIdentity", "Licensee", out oChild, true );
                     
                     if( oResult[0].Code == 30L )
-                        ((IContactIdentityBase)((IContactIdentityBase)oChild)).IdentityKey = _contractorsLicenseBaseData.LICENSEE;
+                        ((IContactIdentityBase)oChild).IdentityKey = _contractorsLicenseBaseData.LICENSEE;
                     else if( oChild  != null )
                     {
-                        _contractorsLicenseBaseData.LICENSEE = ((IContactIdentityBase)((IContactIdentityBase)oChild)).IdentityKey;
+                        _contractorsLicenseBaseData.LICENSEE = ((IContactIdentityBase)oChild).IdentityKey;
                         InternalOnPropertyChanged( "LICENSEE" , _contractorsLicenseBaseData.LICENSEE);
                     }
 
@@ -352,20 +352,20 @@ namespace Welririx.Resources
 				LoadByKey();
 				bool changed = false;
 				if( value == null && _contractorsLicenseBaseData.LICENSEE != NullDefault.IntDefault ||
-				    (value != null && _contractorsLicenseBaseData.LICENSEE != ((IContactIdentityBase)((IContactIdentityBase)value)).IdentityKey)  )
+				    (value != null && _contractorsLicenseBaseData.LICENSEE != value.IdentityKey)  )
 				{
 					_contractorsLicenseBaseData.SetDirty( "LICENSEE" );
 					changed = true;
 				}
-				if( value == null || ((IContactIdentityBase)((IContactIdentityBase)value)).IdentityKey == 0 )
+				if( value == null || value.IdentityKey == 0 )
 				{
                     base.RemoveChild("Welririx.Resources.ContactIdentity", "Licensee" );
                     _contractorsLicenseBaseData.LICENSEE = 1;
 				}
 				else
 				{
-                    base.SetChild( "Welririx.Resources.ContactIdentity", "Licensee", (IComponent)value );
-					_contractorsLicenseBaseData.LICENSEE = ((IContactIdentityBase)((IContactIdentityBase)value)).IdentityKey;
+                    base.SetChild( "Welririx.Resources.ContactIdentity", "Licensee", value );
+					_contractorsLicenseBaseData.LICENSEE = value.IdentityKey;
 				}
 				_contractorsLicenseBaseData.SetNotNull( "LICENSEE" );
 				if( changed )
@@ -537,8 +537,8 @@ namespace Welririx.Resources
             IsInactive = IsInactive;
 
 			if( Licensee != null )
-				ioResult = ((IComponent)(Licensee)).CheckRequiredIDs();
-			if( ((IComponent)(Licensee)).IsNullRec || IsNull("LICENSEE") || !ioResult.IsSuccess)
+				ioResult = Licensee.CheckRequiredIDs();
+			if( Licensee.IsNullRec || IsNull("LICENSEE") || !ioResult.IsSuccess)
 			{
 				result = result.Add(ioResult);
 				result = result.Add( 
@@ -576,7 +576,7 @@ namespace Welririx.Resources
 			
 			if( Licensee != null )
 			{
-				ioResult = ((IComponent)(Licensee)).CheckInDatabase();
+				ioResult = Licensee.CheckInDatabase();
 				if( !ioResult.IsSuccess )
 				{
 					result = result.Add( 
@@ -590,7 +590,7 @@ namespace Welririx.Resources
 				}
 				// Special logic for effective-dated objects to page a user to make a valid object choice
                 // But only if the user made a change to the FK name
-				else if( IsDirty("LICENSEE") && !((IComponent)(Licensee)).IsEffective && ((IReadOnlyComponent)(Licensee)).IsLoaded)
+				else if( IsDirty("LICENSEE") && !Licensee.IsEffective && Licensee.IsLoaded)
 				{
 					result = result.Add( 
 						new Welririx.Core.Result(

@@ -271,7 +271,7 @@ namespace Welririx.Resources
                 }
                 else
                 {
-                    SetChild(@"Welririx.Resources.ContactIdentity", @"Identity", (Welririx.Core.Business.IComponent)value);
+                    SetChild(@"Welririx.Resources.ContactIdentity", @"Identity", value);
                     _dbaNameBaseData.IDENTITY = value.IdentityKey;
                 }
                 _dbaNameBaseData.SetNotNull(@"IDENTITY");
@@ -459,17 +459,17 @@ namespace Welririx.Resources
 
             if (Identity != null)
             {
-                childResult = ((IComponent)Identity).CheckRequiredIDs();
+                childResult = Identity.CheckRequiredIDs();
             }
-            if (((IComponent)Identity).IsNullRec || IsNull("IDENTITY") || (!childResult.IsSuccess))
+            if (Identity.IsNullRec || IsNull("IDENTITY") || (!childResult.IsSuccess))
             {
                 iResult = iResult.Add(childResult);
-                iResult = iResult.Add(new Result(4444000, (ResultSeverity)(ResultSeverity.Err), this.LoadLocalString("Component_ErrorRequired", "Identity", "DbaName")));
+                iResult = iResult.Add(new Result(4444000, ResultSeverity.Err, this.LoadLocalString("Component_ErrorRequired", "Identity", "DbaName")));
             }
             this.IsPrimary = this.IsPrimary;
             if (IsNull("NAME"))
             {
-                iResult = iResult.Add(new Result(4444003, (ResultSeverity)(ResultSeverity.Err), this.LoadLocalString("Component_ErrorRequired", "Name", "DbaName")));
+                iResult = iResult.Add(new Result(4444003, ResultSeverity.Err, this.LoadLocalString("Component_ErrorRequired", "Name", "DbaName")));
             }
 
             return iResult;
@@ -487,15 +487,15 @@ namespace Welririx.Resources
             iResult = base.CheckChildrenInDatabase();
             if (Identity != null)
             {
-                childResult = ((IComponent)Identity).CheckInDatabase();
+                childResult = Identity.CheckInDatabase();
                 if (!childResult.IsSuccess)
                 {
-                    iResult = iResult.Add(new Result(4444001, (ResultSeverity)(ResultSeverity.Err), this.LoadLocalString("Component_ErrorInvalidRecord", "Identity")));
+                    iResult = iResult.Add(new Result(4444001, ResultSeverity.Err, this.LoadLocalString("Component_ErrorInvalidRecord", "Identity")));
                     iResult = iResult.Add(childResult);
                 }
-                else if (this.IsDirty("IDENTITY") && !((IComponent)Identity).IsEffective && ((IReadOnlyComponent)Identity).IsLoaded)
+                else if (this.IsDirty("IDENTITY") && !Identity.IsEffective && Identity.IsLoaded)
                 {
-                    iResult = iResult.Add(new Result(2029, (ResultSeverity)(ResultSeverity.Err), this.LoadLocalString("Component_ErrorNotEffective", "Identity")));
+                    iResult = iResult.Add(new Result(2029, ResultSeverity.Err, this.LoadLocalString("Component_ErrorNotEffective", "Identity")));
                 }
                 else
                 {

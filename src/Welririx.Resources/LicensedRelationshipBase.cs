@@ -163,10 +163,10 @@ namespace Welririx.Resources
                 result = GetChild("Welririx.Resources.ContactIdentity", "Licensee", out cco, true);
                 // we may need to check the co returned. It could possibly be null
                 if (result[0].Code == 30L ) {
-                   ((IContactIdentityBase)(IContactIdentity)cco).IdentityKey = _licensedRelationshipBaseData.LICENSEE;
+                   ((IContactIdentityBase)cco).IdentityKey = _licensedRelationshipBaseData.LICENSEE;
                 }
                 else if (cco != null) {
-                   ((LicensedRelationshipBase.LicensedRelationshipBaseData)_licensedRelationshipBaseData).LICENSEE = ((IContactIdentityBase)(IContactIdentity)cco).IdentityKey;
+                   _licensedRelationshipBaseData.LICENSEE = ((IContactIdentityBase)cco).IdentityKey;
                    this.InternalOnPropertyChanged("LICENSEE", _licensedRelationshipBaseData.LICENSEE);
                 }
                 return (IContactIdentity)cco;
@@ -208,10 +208,10 @@ namespace Welririx.Resources
                 result = GetChild("Welririx.Resources.ContactIdentity", "LicenseProvidedFor", out cco, true);
                 // we may need to check the co returned. It could possibly be null
                 if (result[0].Code == 30L ) {
-                   ((IContactIdentityBase)(IContactIdentity)cco).IdentityKey = _licensedRelationshipBaseData.LICENSEPROVIDEDFOR;
+                   ((IContactIdentityBase)cco).IdentityKey = _licensedRelationshipBaseData.LICENSEPROVIDEDFOR;
                 }
                 else if (cco != null) {
-                   ((LicensedRelationshipBase.LicensedRelationshipBaseData)_licensedRelationshipBaseData).LICENSEPROVIDEDFOR = ((IContactIdentityBase)(IContactIdentity)cco).IdentityKey;
+                   _licensedRelationshipBaseData.LICENSEPROVIDEDFOR = ((IContactIdentityBase)cco).IdentityKey;
                    this.InternalOnPropertyChanged("LICENSEPROVIDEDFOR", _licensedRelationshipBaseData.LICENSEPROVIDEDFOR);
                 }
                 return (IContactIdentity)cco;
@@ -275,8 +275,8 @@ namespace Welririx.Resources
         {
             get
             {
-                return (((ExpireDate == NullDefault.DateTimeDefault) || (((System.DateTime)ExpireDate).Date >= System.DateTime.Now.Date))
-                    && ((EffectiveDate == NullDefault.DateTimeDefault) || (((System.DateTime)EffectiveDate).Date <= System.DateTime.Now.Date)));
+                return (((ExpireDate == NullDefault.DateTimeDefault) || (ExpireDate.Date >= System.DateTime.Now.Date))
+                    && ((EffectiveDate == NullDefault.DateTimeDefault) || (EffectiveDate.Date <= System.DateTime.Now.Date)));
             }
         }
 
@@ -312,13 +312,13 @@ namespace Welririx.Resources
             result = base.CheckAllRequired();
 
             // Check required properties
-            if (Licensee != null) { cacheResult = ((IComponent)Licensee).CheckRequiredIDs(); }
-            if ((((IComponent)Licensee).IsNullRec || IsNull("LICENSEE")) || !cacheResult.IsSuccess) { 
+            if (Licensee != null) { cacheResult = Licensee.CheckRequiredIDs(); }
+            if ((Licensee.IsNullRec || IsNull("LICENSEE")) || !cacheResult.IsSuccess) { 
               result = result.Add(cacheResult);
               result = result.Add(new Result(4472001L, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorRequired", "Licensee", "LicensedRelationship")));
             }
-            if (LicenseProvidedFor != null) { cacheResult = ((IComponent)LicenseProvidedFor).CheckRequiredIDs(); }
-            if ((((IComponent)LicenseProvidedFor).IsNullRec || IsNull("LICENSEPROVIDEDFOR")) || !cacheResult.IsSuccess) { 
+            if (LicenseProvidedFor != null) { cacheResult = LicenseProvidedFor.CheckRequiredIDs(); }
+            if ((LicenseProvidedFor.IsNullRec || IsNull("LICENSEPROVIDEDFOR")) || !cacheResult.IsSuccess) { 
               result = result.Add(cacheResult);
               result = result.Add(new Result(4472003L, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorRequired", "LicenseProvidedFor", "LicensedRelationship")));
             }
@@ -343,23 +343,23 @@ namespace Welririx.Resources
             // If the reference to a child component is not null, call the child's CheckInDatabase method
             // and add an error to the result if the child reference is invalid.
             if (Licensee != null) {
-              cacheResult = ((IComponent)Licensee).CheckInDatabase();
+              cacheResult = Licensee.CheckInDatabase();
               if (!cacheResult.IsSuccess) {
                 result = result.Add(new Result(4472002L, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidRecord", "Licensee")));
                 result = result.Add(cacheResult);
               }
-              else if (IsDirty("LICENSEE") && !((IComponent)this.Licensee).IsEffective && ((IReadOnlyComponent)this.Licensee).IsLoaded) {
+              else if (IsDirty("LICENSEE") && !this.Licensee.IsEffective && this.Licensee.IsLoaded) {
                 result = result.Add(new Result(2029L, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorNotEffective", "Licensee")));
               }
               else { Licensee = Licensee; }
             }
             if (LicenseProvidedFor != null) {
-              cacheResult = ((IComponent)LicenseProvidedFor).CheckInDatabase();
+              cacheResult = LicenseProvidedFor.CheckInDatabase();
               if (!cacheResult.IsSuccess) {
                 result = result.Add(new Result(4472004L, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidRecord", "LicenseProvidedFor")));
                 result = result.Add(cacheResult);
               }
-              else if (IsDirty("LICENSEPROVIDEDFOR") && !((IComponent)this.LicenseProvidedFor).IsEffective && ((IReadOnlyComponent)this.LicenseProvidedFor).IsLoaded) {
+              else if (IsDirty("LICENSEPROVIDEDFOR") && !this.LicenseProvidedFor.IsEffective && this.LicenseProvidedFor.IsLoaded) {
                 result = result.Add(new Result(2029L, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorNotEffective", "LicenseProvidedFor")));
               }
               else { LicenseProvidedFor = LicenseProvidedFor; }

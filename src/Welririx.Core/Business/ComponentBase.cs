@@ -240,14 +240,14 @@ namespace Welririx.Core.Business
 					oStore.SetNull(sColumn);
 					oValue = oField.FieldType == typeof(int) ? NullDefault.IntDefault
 						: oField.FieldType == typeof(DateTime) ? NullDefault.DateTimeDefault
-						: (object)NullDefault.StringDefault;
+						: NullDefault.StringDefault;
 				}
 				else
 				{
 					oStore.SetNotNull(sColumn);
 					oValue = oField.FieldType == typeof(int) ? oReader.GetInt32(iOrdinal)
 						: oField.FieldType == typeof(DateTime) ? oReader.GetDateTime(iOrdinal)
-						: (object)oReader.GetString(iOrdinal);
+						: oReader.GetString(iOrdinal);
 				}
 				oField.SetValue(oStore, oValue);
 				iOrdinal++;
