@@ -257,27 +257,27 @@ SetDefaultValues();
 				LoadByKey();
 			}
 			Result oFindResult = null;
-			IComponent oTempIdent = null;
+			IComponent oChild = null;
 			// Handle Scalar Properties for Handling where null record is a legal value
 			if (_contractorInsuranceBaseData.INSURED == NullDefault.IntDefault)
 			{
 				_contractorInsuranceBaseData.INSURED = 1;
 				_contractorInsuranceBaseData.SetNotNull("INSURED");
 			}
-			oFindResult = GetChild("Welririx.Resources.ContactIdentity", "Insured", out oTempIdent, true);
+			oFindResult = GetChild("Welririx.Resources.ContactIdentity", "Insured", out oChild, true);
 			if (oFindResult[0].Code == 30)
 			{
 				// Found dupe, don't create it
-				((IContactIdentityBase)oTempIdent).IdentityKey = _contractorInsuranceBaseData.INSURED;
+				((IContactIdentityBase)oChild).IdentityKey = _contractorInsuranceBaseData.INSURED;
 
 			}
-			else if (oTempIdent != null)
+			else if (oChild != null)
 			{
-				_contractorInsuranceBaseData.INSURED = ((IContactIdentityBase)oTempIdent).IdentityKey;
+				_contractorInsuranceBaseData.INSURED = ((IContactIdentityBase)oChild).IdentityKey;
 				InternalOnPropertyChanged("INSURED", _contractorInsuranceBaseData.INSURED);
 			}
 
-			return (IContactIdentity)oTempIdent;
+			return (IContactIdentity)oChild;
 		}
 
 		set
@@ -404,27 +404,27 @@ SetDefaultValues();
 				LoadByKey();
 			}
 			Result oFindResult = null;
-			IComponent oTempIdent = null;
+			IComponent oChild = null;
 			// Handle Scalar Properties for Handling where null record is a legal value
 			if (_contractorInsuranceBaseData.POLICYTYPE == NullDefault.StringDefault)
 			{
 				_contractorInsuranceBaseData.POLICYTYPE = " ";
 				_contractorInsuranceBaseData.SetNotNull("POLICYTYPE");
 			}
-			oFindResult = GetChild("Welririx.Resources.InsuranceType", "PolicyType", out oTempIdent, true);
+			oFindResult = GetChild("Welririx.Resources.InsuranceType", "PolicyType", out oChild, true);
 			if (oFindResult[0].Code == 30)
 			{
 				// Found dupe, don't create it
-				((IComponentCode)(IInsuranceType)oTempIdent).Code = _contractorInsuranceBaseData.POLICYTYPE;
+				((IComponentCode)(IInsuranceType)oChild).Code = _contractorInsuranceBaseData.POLICYTYPE;
 
 			}
-			else if (oTempIdent != null)
+			else if (oChild != null)
 			{
-				_contractorInsuranceBaseData.POLICYTYPE = ((IComponentCode)(IInsuranceType)oTempIdent).Code;
+				_contractorInsuranceBaseData.POLICYTYPE = ((IComponentCode)(IInsuranceType)oChild).Code;
 				InternalOnPropertyChanged("POLICYTYPE", _contractorInsuranceBaseData.POLICYTYPE);
 			}
 
-			return (IInsuranceType)oTempIdent;
+			return (IInsuranceType)oChild;
 		}
 
 		set
@@ -469,27 +469,27 @@ SetDefaultValues();
 				LoadByKey();
 			}
 			Result oFindResult = null;
-			IComponent oTempIdent = null;
+			IComponent oChild = null;
 			// Handle Scalar Properties for Handling where null record is a legal value
 			if (_contractorInsuranceBaseData.RECEIVEDBY == NullDefault.StringDefault)
 			{
 				_contractorInsuranceBaseData.RECEIVEDBY = " ";
 				_contractorInsuranceBaseData.SetNotNull("RECEIVEDBY");
 			}
-			oFindResult = GetChild("Welririx.Resources.Employee", "ReceivedBy", out oTempIdent, true);
+			oFindResult = GetChild("Welririx.Resources.Employee", "ReceivedBy", out oChild, true);
 			if (oFindResult[0].Code == 30)
 			{
 				// Found dupe, don't create it
-				((IEmployeeBase)oTempIdent).EmployeeID = _contractorInsuranceBaseData.RECEIVEDBY;
+				((IEmployeeBase)oChild).EmployeeID = _contractorInsuranceBaseData.RECEIVEDBY;
 
 			}
-			else if (oTempIdent != null)
+			else if (oChild != null)
 			{
-				_contractorInsuranceBaseData.RECEIVEDBY = ((IEmployeeBase)oTempIdent).EmployeeID;
+				_contractorInsuranceBaseData.RECEIVEDBY = ((IEmployeeBase)oChild).EmployeeID;
 				InternalOnPropertyChanged("RECEIVEDBY", _contractorInsuranceBaseData.RECEIVEDBY);
 			}
 
-			return (IEmployee)oTempIdent;
+			return (IEmployee)oChild;
 		}
 
 		set

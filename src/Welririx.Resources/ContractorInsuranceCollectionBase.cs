@@ -64,16 +64,16 @@ namespace Welririx.Resources
             }
             set
             { 
-				bool                    verifyEnums         = false;
-				bool                    validateAll         = false;
+				bool                    notifyParent        = false;
+				bool                    isChanged           = false;
 				
                 if (_contractorInsuranceBaseData.CONTRACTORINSURANCEKEY != value) 
 				{
 					_contractorInsuranceBaseData.SetDirty("CONTRACTORINSURANCEKEY");
-					validateAll = true;
+					isChanged = true;
 					IsValid = false; 
 					IsLoaded = false;
-					verifyEnums = true;
+					notifyParent = true;
 				}
 
 				if (Component.IsEmptyValue(value))
@@ -87,9 +87,9 @@ namespace Welririx.Resources
 					_contractorInsuranceBaseData.CONTRACTORINSURANCEKEY = value;
 				}
 
-				if(verifyEnums)
+				if(notifyParent)
 					NotifyParent();
-				if(validateAll)
+				if(isChanged)
 					InternalOnPropertyChanged("CONTRACTORINSURANCEKEY", _contractorInsuranceBaseData.CONTRACTORINSURANCEKEY); 
             }
         }

@@ -531,16 +531,16 @@ namespace Welririx.Resources
 		protected override Welririx.Core.Result CheckAllRequired()
 		{ 
 			Welririx.Core.Result result = Welririx.Core.Result.Success;
-			Welririx.Core.Result ioResult = Welririx.Core.Result.Success;
+			Welririx.Core.Result childResult = Welririx.Core.Result.Success;
 			result = base.CheckAllRequired();
 
             IsInactive = IsInactive;
 
 			if( Licensee != null )
-				ioResult = Licensee.CheckRequiredIDs();
-			if( Licensee.IsNullRec || IsNull("LICENSEE") || !ioResult.IsSuccess)
+				childResult = Licensee.CheckRequiredIDs();
+			if( Licensee.IsNullRec || IsNull("LICENSEE") || !childResult.IsSuccess)
 			{
-				result = result.Add(ioResult);
+				result = result.Add(childResult);
 				result = result.Add( 
 					new Welririx.Core.Result(
 						4439001L,
@@ -551,10 +551,10 @@ namespace Welririx.Resources
 			}
 
 			if( LicenseType != null )
-				ioResult = ((IComponent)(LicenseType)).CheckRequiredIDs();
-			if( ((IComponent)(LicenseType)).IsNullRec || IsNull("LICENSETYPE") || !ioResult.IsSuccess)
+				childResult = ((IComponent)(LicenseType)).CheckRequiredIDs();
+			if( ((IComponent)(LicenseType)).IsNullRec || IsNull("LICENSETYPE") || !childResult.IsSuccess)
 			{
-				result = result.Add(ioResult);
+				result = result.Add(childResult);
 				result = result.Add( 
 					new Welririx.Core.Result(
 						4439003L,
@@ -570,14 +570,14 @@ namespace Welririx.Resources
 		protected override Welririx.Core.Result CheckChildrenInDatabase()
 		{
 			Welririx.Core.Result result = Welririx.Core.Result.Success;
-			Welririx.Core.Result ioResult = Welririx.Core.Result.Success;
+			Welririx.Core.Result childResult = Welririx.Core.Result.Success;
 			
 			result = base.CheckChildrenInDatabase();
 			
 			if( Licensee != null )
 			{
-				ioResult = Licensee.CheckInDatabase();
-				if( !ioResult.IsSuccess )
+				childResult = Licensee.CheckInDatabase();
+				if( !childResult.IsSuccess )
 				{
 					result = result.Add( 
 						new Welririx.Core.Result(
@@ -586,7 +586,7 @@ namespace Welririx.Resources
 							LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "Licensee"} )
 							)
 						);
-    				result = result.Add(ioResult);
+    				result = result.Add(childResult);
 				}
 				// Special logic for effective-dated objects to page a user to make a valid object choice
                 // But only if the user made a change to the FK name
@@ -606,8 +606,8 @@ namespace Welririx.Resources
 
 			if( LicenseType != null )
 			{
-				ioResult = ((IComponent)(LicenseType)).CheckInDatabase();
-				if( !ioResult.IsSuccess )
+				childResult = ((IComponent)(LicenseType)).CheckInDatabase();
+				if( !childResult.IsSuccess )
 				{
 					result = result.Add( 
 						new Welririx.Core.Result(
@@ -616,7 +616,7 @@ namespace Welririx.Resources
 							LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "LicenseType"} )
 							)
 						);
-    				result = result.Add(ioResult);
+    				result = result.Add(childResult);
 				}
 				// Special logic for effective-dated objects to page a user to make a valid object choice
                 // But only if the user made a change to the FK name
@@ -776,182 +776,182 @@ namespace Welririx.Resources
 					    oTable.TableType = TableType.Object;
 
 
-					    SchemaColumn column3 = new SchemaColumn(); 
-					    column3.Name = "ADDBY"; 
-					    column3.CommonID="AddedBy"; 
-					    column3.DataType = "V"; 
-					    column3.ParentObject = oTable; 
-					    column3.Length = 30; 
-					    column3.UseSearchOrder = 0; 
-					    column3.ShowSearchOrder = 0; 
-					    column3.DefaultValue = @""; 
-					    column3.HasCheckConstraint = false; 
-					    oTable.Columns.Add("ADDBY", column3);
+					    SchemaColumn addedByColumn = new SchemaColumn(); 
+					    addedByColumn.Name = "ADDBY"; 
+					    addedByColumn.CommonID="AddedBy"; 
+					    addedByColumn.DataType = "V"; 
+					    addedByColumn.ParentObject = oTable; 
+					    addedByColumn.Length = 30; 
+					    addedByColumn.UseSearchOrder = 0; 
+					    addedByColumn.ShowSearchOrder = 0; 
+					    addedByColumn.DefaultValue = @""; 
+					    addedByColumn.HasCheckConstraint = false; 
+					    oTable.Columns.Add("ADDBY", addedByColumn);
 
-					    SchemaColumn column4 = new SchemaColumn(); 
-					    column4.Name = "ADDDTTM"; 
-					    column4.CommonID="AddedDateTime"; 
-					    column4.DataType = "T"; 
-					    column4.ParentObject = oTable; 
-					    column4.Length = 0; 
-					    column4.UseSearchOrder = 0; 
-					    column4.ShowSearchOrder = 0; 
-					    column4.DefaultValue = @"GETDATE()"; 
-					    column4.HasCheckConstraint = false; 
-					    oTable.Columns.Add("ADDDTTM", column4);
+					    SchemaColumn addedDateTimeColumn = new SchemaColumn(); 
+					    addedDateTimeColumn.Name = "ADDDTTM"; 
+					    addedDateTimeColumn.CommonID="AddedDateTime"; 
+					    addedDateTimeColumn.DataType = "T"; 
+					    addedDateTimeColumn.ParentObject = oTable; 
+					    addedDateTimeColumn.Length = 0; 
+					    addedDateTimeColumn.UseSearchOrder = 0; 
+					    addedDateTimeColumn.ShowSearchOrder = 0; 
+					    addedDateTimeColumn.DefaultValue = @"GETDATE()"; 
+					    addedDateTimeColumn.HasCheckConstraint = false; 
+					    oTable.Columns.Add("ADDDTTM", addedDateTimeColumn);
 
-					    SchemaColumn column5 = new SchemaColumn(); 
-					    column5.Name = "COMMENTS"; 
-					    column5.CommonID="Comments"; 
-					    column5.DataType = "L"; 
-					    column5.ParentObject = oTable; 
-					    column5.Length = 0; 
-					    column5.UseSearchOrder = 0; 
-					    column5.ShowSearchOrder = 0; 
-					    column5.DefaultValue = @""; 
-					    column5.HasCheckConstraint = false; 
-					    oTable.Columns.Add("COMMENTS", column5);
+					    SchemaColumn commentsColumn = new SchemaColumn(); 
+					    commentsColumn.Name = "COMMENTS"; 
+					    commentsColumn.CommonID="Comments"; 
+					    commentsColumn.DataType = "L"; 
+					    commentsColumn.ParentObject = oTable; 
+					    commentsColumn.Length = 0; 
+					    commentsColumn.UseSearchOrder = 0; 
+					    commentsColumn.ShowSearchOrder = 0; 
+					    commentsColumn.DefaultValue = @""; 
+					    commentsColumn.HasCheckConstraint = false; 
+					    oTable.Columns.Add("COMMENTS", commentsColumn);
 
-					    SchemaColumn column7 = new SchemaColumn(); 
-					    column7.Name = "COMMENTS_SEARCH"; 
-					    column7.CommonID=""; 
-					    column7.DataType = "V"; 
-					    column7.ParentObject = oTable; 
-					    column7.Length = 2000; 
-					    column7.UseSearchOrder = 0; 
-					    column7.ShowSearchOrder = 0; 
-					    column7.DefaultValue = @""; 
-					    column7.HasCheckConstraint = false; 
-					    oTable.Columns.Add("COMMENTS_SEARCH", column7);
+					    SchemaColumn commentsSearchColumn = new SchemaColumn(); 
+					    commentsSearchColumn.Name = "COMMENTS_SEARCH"; 
+					    commentsSearchColumn.CommonID=""; 
+					    commentsSearchColumn.DataType = "V"; 
+					    commentsSearchColumn.ParentObject = oTable; 
+					    commentsSearchColumn.Length = 2000; 
+					    commentsSearchColumn.UseSearchOrder = 0; 
+					    commentsSearchColumn.ShowSearchOrder = 0; 
+					    commentsSearchColumn.DefaultValue = @""; 
+					    commentsSearchColumn.HasCheckConstraint = false; 
+					    oTable.Columns.Add("COMMENTS_SEARCH", commentsSearchColumn);
 
-					    SchemaColumn column0 = new SchemaColumn(); 
-					    column0.Name = "CONTRACTORSLICENSEKEY"; 
-					    column0.CommonID="ContractorsLicenseKey"; 
-					    column0.DataType = "I"; 
-					    column0.ParentObject = oTable; 
-					    column0.Length = 0; 
-					    column0.UseSearchOrder = 0; 
-					    column0.ShowSearchOrder = 0; 
-					    column0.DefaultValue = @""; 
-					    column0.HasCheckConstraint = false; 
-					    column0.Key = "PRIMARY"; 
-					    column0.RefTable = "ZEQ_ContractorsLicense"; 
+					    SchemaColumn contractorsLicenseKeyColumn = new SchemaColumn(); 
+					    contractorsLicenseKeyColumn.Name = "CONTRACTORSLICENSEKEY"; 
+					    contractorsLicenseKeyColumn.CommonID="ContractorsLicenseKey"; 
+					    contractorsLicenseKeyColumn.DataType = "I"; 
+					    contractorsLicenseKeyColumn.ParentObject = oTable; 
+					    contractorsLicenseKeyColumn.Length = 0; 
+					    contractorsLicenseKeyColumn.UseSearchOrder = 0; 
+					    contractorsLicenseKeyColumn.ShowSearchOrder = 0; 
+					    contractorsLicenseKeyColumn.DefaultValue = @""; 
+					    contractorsLicenseKeyColumn.HasCheckConstraint = false; 
+					    contractorsLicenseKeyColumn.Key = "PRIMARY"; 
+					    contractorsLicenseKeyColumn.RefTable = "ZEQ_ContractorsLicense"; 
 					    oTable.PrimaryKeyColl.Add("CONTRACTORSLICENSEKEY"); 
-					    oTable.Columns.Add("CONTRACTORSLICENSEKEY", column0);
+					    oTable.Columns.Add("CONTRACTORSLICENSEKEY", contractorsLicenseKeyColumn);
 
-					    SchemaColumn column8 = new SchemaColumn(); 
-					    column8.Name = "EXPIREDATE"; 
-					    column8.CommonID="ExpireDate"; 
-					    column8.DataType = "T"; 
-					    column8.ParentObject = oTable; 
-					    column8.Length = 0; 
-					    column8.UseSearchOrder = 0; 
-					    column8.ShowSearchOrder = 0; 
-					    column8.DefaultValue = @""; 
-					    column8.HasCheckConstraint = false; 
-					    oTable.Columns.Add("EXPIREDATE", column8);
+					    SchemaColumn expireDateColumn = new SchemaColumn(); 
+					    expireDateColumn.Name = "EXPIREDATE"; 
+					    expireDateColumn.CommonID="ExpireDate"; 
+					    expireDateColumn.DataType = "T"; 
+					    expireDateColumn.ParentObject = oTable; 
+					    expireDateColumn.Length = 0; 
+					    expireDateColumn.UseSearchOrder = 0; 
+					    expireDateColumn.ShowSearchOrder = 0; 
+					    expireDateColumn.DefaultValue = @""; 
+					    expireDateColumn.HasCheckConstraint = false; 
+					    oTable.Columns.Add("EXPIREDATE", expireDateColumn);
 
-					    SchemaColumn column9 = new SchemaColumn(); 
-					    column9.Name = "INACTIVEDATE"; 
-					    column9.CommonID="InactiveDate"; 
-					    column9.DataType = "T"; 
-					    column9.ParentObject = oTable; 
-					    column9.Length = 0; 
-					    column9.UseSearchOrder = 0; 
-					    column9.ShowSearchOrder = 0; 
-					    column9.DefaultValue = @""; 
-					    column9.HasCheckConstraint = false; 
-					    oTable.Columns.Add("INACTIVEDATE", column9);
+					    SchemaColumn inactiveDateColumn = new SchemaColumn(); 
+					    inactiveDateColumn.Name = "INACTIVEDATE"; 
+					    inactiveDateColumn.CommonID="InactiveDate"; 
+					    inactiveDateColumn.DataType = "T"; 
+					    inactiveDateColumn.ParentObject = oTable; 
+					    inactiveDateColumn.Length = 0; 
+					    inactiveDateColumn.UseSearchOrder = 0; 
+					    inactiveDateColumn.ShowSearchOrder = 0; 
+					    inactiveDateColumn.DefaultValue = @""; 
+					    inactiveDateColumn.HasCheckConstraint = false; 
+					    oTable.Columns.Add("INACTIVEDATE", inactiveDateColumn);
 
-					    SchemaColumn column10 = new SchemaColumn(); 
-					    column10.Name = "ISINACTIVE"; 
-					    column10.CommonID="IsInactive"; 
-					    column10.DataType = "V"; 
-					    column10.ParentObject = oTable; 
-					    column10.Length = 1; 
-					    column10.UseSearchOrder = 0; 
-					    column10.ShowSearchOrder = 0; 
-					    column10.DefaultValue = @"N"; 
-					    column10.HasCheckConstraint = true; 
-					    oTable.Columns.Add("ISINACTIVE", column10);
+					    SchemaColumn isInactiveColumn = new SchemaColumn(); 
+					    isInactiveColumn.Name = "ISINACTIVE"; 
+					    isInactiveColumn.CommonID="IsInactive"; 
+					    isInactiveColumn.DataType = "V"; 
+					    isInactiveColumn.ParentObject = oTable; 
+					    isInactiveColumn.Length = 1; 
+					    isInactiveColumn.UseSearchOrder = 0; 
+					    isInactiveColumn.ShowSearchOrder = 0; 
+					    isInactiveColumn.DefaultValue = @"N"; 
+					    isInactiveColumn.HasCheckConstraint = true; 
+					    oTable.Columns.Add("ISINACTIVE", isInactiveColumn);
 
-					    SchemaColumn column6 = new SchemaColumn(); 
-					    column6.Name = "MODBY"; 
-					    column6.CommonID="LastModifiedBy"; 
-					    column6.DataType = "V"; 
-					    column6.ParentObject = oTable; 
-					    column6.Length = 30; 
-					    column6.UseSearchOrder = 0; 
-					    column6.ShowSearchOrder = 0; 
-					    column6.DefaultValue = @""; 
-					    column6.HasCheckConstraint = false; 
-					    oTable.Columns.Add("MODBY", column6);
+					    SchemaColumn lastModifiedByColumn = new SchemaColumn(); 
+					    lastModifiedByColumn.Name = "MODBY"; 
+					    lastModifiedByColumn.CommonID="LastModifiedBy"; 
+					    lastModifiedByColumn.DataType = "V"; 
+					    lastModifiedByColumn.ParentObject = oTable; 
+					    lastModifiedByColumn.Length = 30; 
+					    lastModifiedByColumn.UseSearchOrder = 0; 
+					    lastModifiedByColumn.ShowSearchOrder = 0; 
+					    lastModifiedByColumn.DefaultValue = @""; 
+					    lastModifiedByColumn.HasCheckConstraint = false; 
+					    oTable.Columns.Add("MODBY", lastModifiedByColumn);
 
-					    SchemaColumn column11 = new SchemaColumn(); 
-					    column11.Name = "MODDTTM"; 
-					    column11.CommonID="LastModifiedDateTime"; 
-					    column11.DataType = "T"; 
-					    column11.ParentObject = oTable; 
-					    column11.Length = 0; 
-					    column11.UseSearchOrder = 0; 
-					    column11.ShowSearchOrder = 0; 
-					    column11.DefaultValue = @""; 
-					    column11.HasCheckConstraint = false; 
-					    oTable.Columns.Add("MODDTTM", column11);
+					    SchemaColumn lastModifiedDateTimeColumn = new SchemaColumn(); 
+					    lastModifiedDateTimeColumn.Name = "MODDTTM"; 
+					    lastModifiedDateTimeColumn.CommonID="LastModifiedDateTime"; 
+					    lastModifiedDateTimeColumn.DataType = "T"; 
+					    lastModifiedDateTimeColumn.ParentObject = oTable; 
+					    lastModifiedDateTimeColumn.Length = 0; 
+					    lastModifiedDateTimeColumn.UseSearchOrder = 0; 
+					    lastModifiedDateTimeColumn.ShowSearchOrder = 0; 
+					    lastModifiedDateTimeColumn.DefaultValue = @""; 
+					    lastModifiedDateTimeColumn.HasCheckConstraint = false; 
+					    oTable.Columns.Add("MODDTTM", lastModifiedDateTimeColumn);
 
-					    SchemaColumn column1 = new SchemaColumn(); 
-					    column1.Name = "LICENSEE"; 
-					    column1.CommonID="Licensee"; 
-					    column1.DataType = "I"; 
-					    column1.ParentObject = oTable; 
-					    column1.Length = 0; 
-					    column1.UseSearchOrder = 0; 
-					    column1.ShowSearchOrder = 0; 
-					    column1.DefaultValue = @"1"; 
-					    column1.HasCheckConstraint = false; 
-					    column1.FKey = "Resources.CNTCTID"; 
-					    column1.FKeyAsCommonID = "Resources.ContactIdentity"; 
-					    column1.FKeyColName = "IDKEY"; 
-					    oTable.Columns.Add("LICENSEE", column1);
+					    SchemaColumn licenseeColumn = new SchemaColumn(); 
+					    licenseeColumn.Name = "LICENSEE"; 
+					    licenseeColumn.CommonID="Licensee"; 
+					    licenseeColumn.DataType = "I"; 
+					    licenseeColumn.ParentObject = oTable; 
+					    licenseeColumn.Length = 0; 
+					    licenseeColumn.UseSearchOrder = 0; 
+					    licenseeColumn.ShowSearchOrder = 0; 
+					    licenseeColumn.DefaultValue = @"1"; 
+					    licenseeColumn.HasCheckConstraint = false; 
+					    licenseeColumn.FKey = "Resources.CNTCTID"; 
+					    licenseeColumn.FKeyAsCommonID = "Resources.ContactIdentity"; 
+					    licenseeColumn.FKeyColName = "IDKEY"; 
+					    oTable.Columns.Add("LICENSEE", licenseeColumn);
 
-					    SchemaColumn column2 = new SchemaColumn(); 
-					    column2.Name = "LICENSENUMBER"; 
-					    column2.CommonID="LicenseNumber"; 
-					    column2.DataType = "V"; 
-					    column2.ParentObject = oTable; 
-					    column2.Length = 30; 
-					    column2.UseSearchOrder = 0; 
-					    column2.ShowSearchOrder = 0; 
-					    column2.DefaultValue = @""; 
-					    column2.HasCheckConstraint = false; 
-					    oTable.Columns.Add("LICENSENUMBER", column2);
+					    SchemaColumn licenseNumberColumn = new SchemaColumn(); 
+					    licenseNumberColumn.Name = "LICENSENUMBER"; 
+					    licenseNumberColumn.CommonID="LicenseNumber"; 
+					    licenseNumberColumn.DataType = "V"; 
+					    licenseNumberColumn.ParentObject = oTable; 
+					    licenseNumberColumn.Length = 30; 
+					    licenseNumberColumn.UseSearchOrder = 0; 
+					    licenseNumberColumn.ShowSearchOrder = 0; 
+					    licenseNumberColumn.DefaultValue = @""; 
+					    licenseNumberColumn.HasCheckConstraint = false; 
+					    oTable.Columns.Add("LICENSENUMBER", licenseNumberColumn);
 
-					    SchemaColumn column12 = new SchemaColumn(); 
-					    column12.Name = "LICENSETYPE"; 
-					    column12.CommonID="LicenseType"; 
-					    column12.DataType = "V"; 
-					    column12.ParentObject = oTable; 
-					    column12.Length = 10; 
-					    column12.UseSearchOrder = 0; 
-					    column12.ShowSearchOrder = 0; 
-					    column12.DefaultValue = @" "; 
-					    column12.HasCheckConstraint = false; 
-					    column12.FKey = "Resources.LICENSETYPE"; 
-					    column12.FKeyAsCommonID = "Resources.ContractorLicenseType"; 
-					    column12.FKeyColName = "CODE"; 
-					    oTable.Columns.Add("LICENSETYPE", column12);
+					    SchemaColumn licenseTypeColumn = new SchemaColumn(); 
+					    licenseTypeColumn.Name = "LICENSETYPE"; 
+					    licenseTypeColumn.CommonID="LicenseType"; 
+					    licenseTypeColumn.DataType = "V"; 
+					    licenseTypeColumn.ParentObject = oTable; 
+					    licenseTypeColumn.Length = 10; 
+					    licenseTypeColumn.UseSearchOrder = 0; 
+					    licenseTypeColumn.ShowSearchOrder = 0; 
+					    licenseTypeColumn.DefaultValue = @" "; 
+					    licenseTypeColumn.HasCheckConstraint = false; 
+					    licenseTypeColumn.FKey = "Resources.LICENSETYPE"; 
+					    licenseTypeColumn.FKeyAsCommonID = "Resources.ContractorLicenseType"; 
+					    licenseTypeColumn.FKeyColName = "CODE"; 
+					    oTable.Columns.Add("LICENSETYPE", licenseTypeColumn);
 
-					    SchemaColumn column13 = new SchemaColumn(); 
-					    column13.Name = "MIGRATEDFROM"; 
-					    column13.CommonID="MigratedFrom"; 
-					    column13.DataType = "I"; 
-					    column13.ParentObject = oTable; 
-					    column13.Length = 0; 
-					    column13.UseSearchOrder = 0; 
-					    column13.ShowSearchOrder = 0; 
-					    column13.DefaultValue = @""; 
-					    column13.HasCheckConstraint = false; 
-					    oTable.Columns.Add("MIGRATEDFROM", column13);
+					    SchemaColumn migratedFromColumn = new SchemaColumn(); 
+					    migratedFromColumn.Name = "MIGRATEDFROM"; 
+					    migratedFromColumn.CommonID="MigratedFrom"; 
+					    migratedFromColumn.DataType = "I"; 
+					    migratedFromColumn.ParentObject = oTable; 
+					    migratedFromColumn.Length = 0; 
+					    migratedFromColumn.UseSearchOrder = 0; 
+					    migratedFromColumn.ShowSearchOrder = 0; 
+					    migratedFromColumn.DefaultValue = @""; 
+					    migratedFromColumn.HasCheckConstraint = false; 
+					    oTable.Columns.Add("MIGRATEDFROM", migratedFromColumn);
 					    m_SchemaTable = oTable;
 					}
 				}

@@ -79,16 +79,16 @@ namespace Welririx.Resources
 			}
 			set
 			{
+				bool bNotifyParent = false;
 				bool bPropertyChanged = false;
-				bool bSendChangeNotice = false;
 
 				if((_contractorsLicenseBaseData.CONTRACTORSLICENSEKEY != value))
 				{
 					_contractorsLicenseBaseData.SetDirty("CONTRACTORSLICENSEKEY");
-					bSendChangeNotice = true;
+					bPropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					bPropertyChanged = true;
+					bNotifyParent = true;
 				}
 				
 				if(Component.IsEmptyValue(value))
@@ -102,10 +102,10 @@ namespace Welririx.Resources
 					_contractorsLicenseBaseData.CONTRACTORSLICENSEKEY = value;
 				}
 
-				if(bPropertyChanged)
+				if(bNotifyParent)
 					NotifyParent();
 
-				if(bSendChangeNotice)
+				if(bPropertyChanged)
 					InternalOnPropertyChanged("CONTRACTORSLICENSEKEY", _contractorsLicenseBaseData.CONTRACTORSLICENSEKEY);
 			}
 		}

@@ -450,12 +450,12 @@ namespace Welririx.Resources
         /// <exclude />
         protected override Welririx.Core.Result CheckAllRequired()
         {
-            Result iResult = Result.Success;
+            Result oResult = Result.Success;
             Result childResult = Result.Success;
 
 
             // Vertical inheritance, call parent before child business logic
-            iResult = base.CheckAllRequired();
+            oResult = base.CheckAllRequired();
 
             if (Identity != null)
             {
@@ -463,16 +463,16 @@ namespace Welririx.Resources
             }
             if (Identity.IsNullRec || IsNull("IDENTITY") || (!childResult.IsSuccess))
             {
-                iResult = iResult.Add(childResult);
-                iResult = iResult.Add(new Result(4444000, ResultSeverity.Err, this.LoadLocalString("Component_ErrorRequired", "Identity", "DbaName")));
+                oResult = oResult.Add(childResult);
+                oResult = oResult.Add(new Result(4444000, ResultSeverity.Err, this.LoadLocalString("Component_ErrorRequired", "Identity", "DbaName")));
             }
             this.IsPrimary = this.IsPrimary;
             if (IsNull("NAME"))
             {
-                iResult = iResult.Add(new Result(4444003, ResultSeverity.Err, this.LoadLocalString("Component_ErrorRequired", "Name", "DbaName")));
+                oResult = oResult.Add(new Result(4444003, ResultSeverity.Err, this.LoadLocalString("Component_ErrorRequired", "Name", "DbaName")));
             }
 
-            return iResult;
+            return oResult;
         }
 
         /// <exclude /><summary>
@@ -481,21 +481,21 @@ namespace Welririx.Resources
         protected override Result CheckChildrenInDatabase()
         {
             // Child class calls in database validation for all child components.
-            Result iResult = Result.Success;
+            Result oResult = Result.Success;
             Result childResult = Result.Success;
 
-            iResult = base.CheckChildrenInDatabase();
+            oResult = base.CheckChildrenInDatabase();
             if (Identity != null)
             {
                 childResult = Identity.CheckInDatabase();
                 if (!childResult.IsSuccess)
                 {
-                    iResult = iResult.Add(new Result(4444001, ResultSeverity.Err, this.LoadLocalString("Component_ErrorInvalidRecord", "Identity")));
-                    iResult = iResult.Add(childResult);
+                    oResult = oResult.Add(new Result(4444001, ResultSeverity.Err, this.LoadLocalString("Component_ErrorInvalidRecord", "Identity")));
+                    oResult = oResult.Add(childResult);
                 }
                 else if (this.IsDirty("IDENTITY") && !Identity.IsEffective && Identity.IsLoaded)
                 {
-                    iResult = iResult.Add(new Result(2029, ResultSeverity.Err, this.LoadLocalString("Component_ErrorNotEffective", "Identity")));
+                    oResult = oResult.Add(new Result(2029, ResultSeverity.Err, this.LoadLocalString("Component_ErrorNotEffective", "Identity")));
                 }
                 else
                 {
@@ -503,7 +503,7 @@ namespace Welririx.Resources
                 }
             }
 
-            return iResult;
+            return oResult;
         }
 
         /// <exclude />

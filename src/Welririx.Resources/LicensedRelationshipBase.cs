@@ -155,21 +155,21 @@ namespace Welririx.Resources
             get {  
                 if (this.CanAutoLoad("LICENSEE")) { this.LoadByKey(); }
                 Result result = null;
-                IComponent cco = null;
+                IComponent child = null;
                 if (_licensedRelationshipBaseData.LICENSEE == NullDefault.IntDefault) {
                   _licensedRelationshipBaseData.LICENSEE =  1; 
                   _licensedRelationshipBaseData.SetNotNull("LICENSEE");
                 }
-                result = GetChild("Welririx.Resources.ContactIdentity", "Licensee", out cco, true);
+                result = GetChild("Welririx.Resources.ContactIdentity", "Licensee", out child, true);
                 // we may need to check the co returned. It could possibly be null
                 if (result[0].Code == 30L ) {
-                   ((IContactIdentityBase)cco).IdentityKey = _licensedRelationshipBaseData.LICENSEE;
+                   ((IContactIdentityBase)child).IdentityKey = _licensedRelationshipBaseData.LICENSEE;
                 }
-                else if (cco != null) {
-                   _licensedRelationshipBaseData.LICENSEE = ((IContactIdentityBase)cco).IdentityKey;
+                else if (child != null) {
+                   _licensedRelationshipBaseData.LICENSEE = ((IContactIdentityBase)child).IdentityKey;
                    this.InternalOnPropertyChanged("LICENSEE", _licensedRelationshipBaseData.LICENSEE);
                 }
-                return (IContactIdentity)cco;
+                return (IContactIdentity)child;
             }
             set  {
                 if (this.CanAutoLoad("LICENSEE")) { this.LoadByKey(); }
@@ -200,21 +200,21 @@ namespace Welririx.Resources
             get {  
                 if (this.CanAutoLoad("LICENSEPROVIDEDFOR")) { this.LoadByKey(); }
                 Result result = null;
-                IComponent cco = null;
+                IComponent child = null;
                 if (_licensedRelationshipBaseData.LICENSEPROVIDEDFOR == NullDefault.IntDefault) {
                   _licensedRelationshipBaseData.LICENSEPROVIDEDFOR =  1; 
                   _licensedRelationshipBaseData.SetNotNull("LICENSEPROVIDEDFOR");
                 }
-                result = GetChild("Welririx.Resources.ContactIdentity", "LicenseProvidedFor", out cco, true);
+                result = GetChild("Welririx.Resources.ContactIdentity", "LicenseProvidedFor", out child, true);
                 // we may need to check the co returned. It could possibly be null
                 if (result[0].Code == 30L ) {
-                   ((IContactIdentityBase)cco).IdentityKey = _licensedRelationshipBaseData.LICENSEPROVIDEDFOR;
+                   ((IContactIdentityBase)child).IdentityKey = _licensedRelationshipBaseData.LICENSEPROVIDEDFOR;
                 }
-                else if (cco != null) {
-                   _licensedRelationshipBaseData.LICENSEPROVIDEDFOR = ((IContactIdentityBase)cco).IdentityKey;
+                else if (child != null) {
+                   _licensedRelationshipBaseData.LICENSEPROVIDEDFOR = ((IContactIdentityBase)child).IdentityKey;
                    this.InternalOnPropertyChanged("LICENSEPROVIDEDFOR", _licensedRelationshipBaseData.LICENSEPROVIDEDFOR);
                 }
-                return (IContactIdentity)cco;
+                return (IContactIdentity)child;
             }
             set  {
                 if (this.CanAutoLoad("LICENSEPROVIDEDFOR")) { this.LoadByKey(); }
@@ -306,20 +306,20 @@ namespace Welririx.Resources
         protected override Result CheckAllRequired()
         {
             Result result = Result.Success;
-            Result cacheResult = Result.Success;
+            Result childResult = Result.Success;
 
             // Must always include the base implementation.
             result = base.CheckAllRequired();
 
             // Check required properties
-            if (Licensee != null) { cacheResult = Licensee.CheckRequiredIDs(); }
-            if ((Licensee.IsNullRec || IsNull("LICENSEE")) || !cacheResult.IsSuccess) { 
-              result = result.Add(cacheResult);
+            if (Licensee != null) { childResult = Licensee.CheckRequiredIDs(); }
+            if ((Licensee.IsNullRec || IsNull("LICENSEE")) || !childResult.IsSuccess) { 
+              result = result.Add(childResult);
               result = result.Add(new Result(4472001L, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorRequired", "Licensee", "LicensedRelationship")));
             }
-            if (LicenseProvidedFor != null) { cacheResult = LicenseProvidedFor.CheckRequiredIDs(); }
-            if ((LicenseProvidedFor.IsNullRec || IsNull("LICENSEPROVIDEDFOR")) || !cacheResult.IsSuccess) { 
-              result = result.Add(cacheResult);
+            if (LicenseProvidedFor != null) { childResult = LicenseProvidedFor.CheckRequiredIDs(); }
+            if ((LicenseProvidedFor.IsNullRec || IsNull("LICENSEPROVIDEDFOR")) || !childResult.IsSuccess) { 
+              result = result.Add(childResult);
               result = result.Add(new Result(4472003L, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorRequired", "LicenseProvidedFor", "LicensedRelationship")));
             }
 
@@ -335,7 +335,7 @@ namespace Welririx.Resources
         protected override Result CheckChildrenInDatabase()
         {
             Result result = Result.Success;
-            Result cacheResult = Result.Success;
+            Result childResult = Result.Success;
 
             // Must always include the base implementation.
             result = base.CheckChildrenInDatabase();
@@ -343,10 +343,10 @@ namespace Welririx.Resources
             // If the reference to a child component is not null, call the child's CheckInDatabase method
             // and add an error to the result if the child reference is invalid.
             if (Licensee != null) {
-              cacheResult = Licensee.CheckInDatabase();
-              if (!cacheResult.IsSuccess) {
+              childResult = Licensee.CheckInDatabase();
+              if (!childResult.IsSuccess) {
                 result = result.Add(new Result(4472002L, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidRecord", "Licensee")));
-                result = result.Add(cacheResult);
+                result = result.Add(childResult);
               }
               else if (IsDirty("LICENSEE") && !this.Licensee.IsEffective && this.Licensee.IsLoaded) {
                 result = result.Add(new Result(2029L, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorNotEffective", "Licensee")));
@@ -354,10 +354,10 @@ namespace Welririx.Resources
               else { Licensee = Licensee; }
             }
             if (LicenseProvidedFor != null) {
-              cacheResult = LicenseProvidedFor.CheckInDatabase();
-              if (!cacheResult.IsSuccess) {
+              childResult = LicenseProvidedFor.CheckInDatabase();
+              if (!childResult.IsSuccess) {
                 result = result.Add(new Result(4472004L, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidRecord", "LicenseProvidedFor")));
-                result = result.Add(cacheResult);
+                result = result.Add(childResult);
               }
               else if (IsDirty("LICENSEPROVIDEDFOR") && !this.LicenseProvidedFor.IsEffective && this.LicenseProvidedFor.IsLoaded) {
                 result = result.Add(new Result(2029L, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorNotEffective", "LicenseProvidedFor")));
