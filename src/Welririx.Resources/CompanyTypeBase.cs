@@ -205,10 +205,6 @@ namespace Welririx.Resources
 		{
 			Result oResult = Result.Success;
 
-#pragma warning disable 219
-            Result foreignKeyResult = Result.Success;
-#pragma warning restore 219
-
 			oResult = base.CheckAllRequired();
 			return oResult;
 		}
@@ -224,10 +220,6 @@ namespace Welririx.Resources
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result oResult = Result.Success;
-
-#pragma warning disable 219
-            Result foreignKeyResult = Result.Success;
-#pragma warning restore 219
 
 			oResult = base.CheckChildrenInDatabase();
 			return oResult;

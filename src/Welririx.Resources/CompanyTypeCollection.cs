@@ -129,9 +129,7 @@ namespace Welririx.Resources
 		{
 			object _oReturnValue = null;
 
-			string _sFieldName = name.ToUpper();
-
-			switch (_sFieldName)
+			switch (name.ToUpper())
 			{
 				case "CODE":
 				{
@@ -175,9 +173,7 @@ namespace Welririx.Resources
 		{
 			Result _oReturnValue = Result.Success;
 
-			string _sFieldName = name.ToUpper();
-
-			switch (_sFieldName)
+			switch (name.ToUpper())
 			{
 				case "CODE":
 				{

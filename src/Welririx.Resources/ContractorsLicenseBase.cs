@@ -978,8 +978,7 @@ namespace Welririx.Resources
 		public override Welririx.Core.Result SetDataValue(string name, object value)
 		{
 			Welririx.Core.Result result = Welririx.Core.Result.Success;
-			string sName = name.ToUpper();
-			switch( sName )
+			switch( name.ToUpper() )
 			{
 				case "ADDBY":					
 					if( CanAutoLoad( name ) ) 

@@ -856,9 +856,7 @@ namespace Welririx.Resources
         public override Welririx.Core.Result SetDataValue(string name, object value)
         {
             Result result = Result.Success;
-            string sName = name.ToUpper();
-
-            switch (sName)
+            switch (name.ToUpper())
             {
                 case "ADDBY" :
                 {

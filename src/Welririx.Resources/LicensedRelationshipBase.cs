@@ -681,8 +681,7 @@ namespace Welririx.Resources
         public override Welririx.Core.Result SetDataValue(string name, object value)
         {
             Welririx.Core.Result oResult = Welririx.Core.Result.Success;
-            string propNameToUpper = name.ToUpper();
-            switch (propNameToUpper)
+            switch (name.ToUpper())
             {
                 case "ADDBY": {
                     if (this.CanAutoLoad(name)) { this.LoadByKey(); }
