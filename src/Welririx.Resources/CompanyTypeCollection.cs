@@ -16,7 +16,7 @@ namespace Welririx.Resources
 	/// <summary>
 	/// CompanyTypeCollectionBase component base class.
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("Example Solutions - Example Platform Rev 8.4.0.0", "8.4.0.0")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public class CompanyTypeCollectionBase : ComponentCodeCollection, ICompanyTypeCollectionBase
 	{
 		private CompanyTypeBase.CompanyTypeBaseData _companyTypeBaseData = new CompanyTypeBase.CompanyTypeBaseData();

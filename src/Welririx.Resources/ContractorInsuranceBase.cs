@@ -11,7 +11,7 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.Resources
 {
-  [ GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0" )]
+  [ GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0" )]
 public abstract class ContractorInsuranceBase : Component, IContractorInsuranceBase
 {
   protected static SchemaTable m_SchemaTable;
@@ -1507,7 +1507,7 @@ public override IComponentData UnderlyingDataStore { get { return _contractorIns
 		_contractorInsuranceBaseData.RECEIVEDDATE =  NullDefault.DateTimeDefault;
 		base.SetDefaultValues();
 	}
-    	[ GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0" )]
+    	[ GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0" )]
 public class ContractorInsuranceBaseData : ComponentData<ContractorInsuranceBase.ContractorInsuranceBaseData>
 	{
 

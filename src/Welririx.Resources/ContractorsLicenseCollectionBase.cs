@@ -15,7 +15,7 @@ namespace Welririx.Resources
 	/// <summary>
 	/// Represents a collection of ContractorsLicense objects.
 	/// </summary>
-	[GeneratedCode("Sample Code Generator Rev 8.4.0.0", "8.4.0.0")]
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public class ContractorsLicenseCollectionBase : ComponentCollection, IContractorsLicenseCollectionBase
 	{
 		/// <summary>
