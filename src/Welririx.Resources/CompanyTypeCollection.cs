@@ -149,7 +149,7 @@ namespace Welririx.Resources
 		/// <summary>
 		/// Sets the table schema information in the DataTable.
 		/// </summary>
-		public new static Result GetSchemaTable(out SchemaTable oTable)
+		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			return CompanyTypeBase.GetSchemaTable(out oTable);
 		}
