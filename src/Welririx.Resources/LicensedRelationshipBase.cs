@@ -659,8 +659,7 @@ namespace Welririx.Resources
 
         public static string GetTableNameOfChildCollection(string sFKCommonID)
         {
-            string sTable = null;
-            return sTable;
+            return null;
         }
 
         protected override Welririx.Core.Result GetTheSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
